@@ -771,7 +771,7 @@ namespace AxGarraNo
             {
                 throw new AxHost.InvalidActiveXStateException("CheckUser", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool flag = this.ocx.CheckUser(lpszUser);
+            bool flag = this.ocx.CheckUser(lpszUser) != 0;
             return flag;
         }
 
@@ -785,7 +785,7 @@ namespace AxGarraNo
             {
                 throw new AxHost.InvalidActiveXStateException("LoginWith", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool flag = this.ocx.LoginWith(lpszUser, lpszPassword);
+            bool flag = this.ocx.LoginWith(lpszUser, lpszPassword) != 0;
             return flag;
         }
 
@@ -827,7 +827,7 @@ namespace AxGarraNo
                 throw new AxHost.InvalidActiveXStateException("AddNewTag", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The returned flag is whatever the control reports for the add.
-            bool flag = this.ocx.AddNewTag(tagName, tagID, tagType, tagInitValue, tagMinValue, tagMaxValue);
+            bool flag = this.ocx.AddNewTag(tagName, tagID, tagType, tagInitValue, tagMinValue, tagMaxValue) != 0;
             return flag;
         }
 
@@ -854,7 +854,7 @@ namespace AxGarraNo
             {
                 throw new AxHost.InvalidActiveXStateException("SetAllowExportSVG", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            this.ocx.SetAllowExportSVG(bAllow);
+            this.ocx.SetAllowExportSVG((sbyte)(bAllow ? 1 : 0));
         }
 
         /// <summary>
