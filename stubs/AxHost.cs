@@ -42,6 +42,7 @@ namespace AxGarraNo
             this.control.Dock = DockStyle.Fill;
             this.Controls.Add(this.control);
             this.AttachInterfaces();
+            this.CreateSink();
         }
 
         /// <summary>
@@ -54,6 +55,45 @@ namespace AxGarraNo
 
         protected virtual void AttachInterfaces()
         {
+        }
+
+        protected virtual void CreateSink()
+        {
+        }
+
+        protected virtual void DetachSink()
+        {
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                this.DetachSink();
+            }
+            base.Dispose(disposing);
+        }
+
+        /// <summary>
+        /// A sink's connection to the control's events: the control behind the proxy calls the
+        /// sink until Disconnect.
+        /// </summary>
+        public class ConnectionPointCookie
+        {
+            private readonly GALREROControl control;
+            private readonly GarraNo._DUCCHMIEvents sink;
+
+            public ConnectionPointCookie(object source, object sink, Type eventInterface)
+            {
+                this.control = GALREROControl.Behind(source);
+                this.sink = (GarraNo._DUCCHMIEvents) sink;
+                this.control.Sinks.Add(this.sink);
+            }
+
+            public void Disconnect()
+            {
+                this.control.Sinks.Remove(this.sink);
+            }
         }
 
         public enum ActiveXInvokeKind

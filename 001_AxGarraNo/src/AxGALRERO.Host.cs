@@ -1,6 +1,7 @@
 namespace AxGarraNo
 {
     using System;
+    using System.Threading;
     using System.Windows.Forms;
 
     /// <summary>
@@ -34,6 +35,10 @@ namespace AxGarraNo
         private _DUCCHMIEvents_DoInitShowLabelEventHandler eo;
         private _DUCCHMIEvents_DoubleClickOnShapeEventHandler ep;
         private _DUCCHMIEvents_OnClickOnShapeEventHandler eq;
+        private _DUCCHMIEvents_ButtonClickedEventHandler er;
+
+        private AxGALREROEventMulticaster eventMulticaster;
+        private AxHost.ConnectionPointCookie cookie;
 
         /// <summary>
         /// The class id is GALREROClass's Guid; the host creates the control from it.
@@ -49,6 +54,178 @@ namespace AxGarraNo
         protected override void AttachInterfaces()
         {
             this.ocx = (GarraNo._DUCCHMI) this.GetOcx();
+        }
+
+        /// <summary>
+        /// Connects the multicaster to the control's event interface, so that what the control
+        /// raises reaches the events below and in the other half of the class.
+        /// </summary>
+        protected override void CreateSink()
+        {
+            this.eventMulticaster = new AxGALREROEventMulticaster(this);
+            this.cookie = new AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(GarraNo._DUCCHMIEvents));
+        }
+
+        /// <summary>
+        /// Disconnects the multicaster; after it no event of the control reaches the handlers.
+        /// </summary>
+        protected override void DetachSink()
+        {
+            if (this.cookie != null)
+            {
+                this.cookie.Disconnect();
+                this.cookie = null;
+            }
+        }
+
+        public event _DUCCHMIEvents_ButtonClickedEventHandler ButtonClicked
+        {
+            add
+            {
+                _DUCCHMIEvents_ButtonClickedEventHandler handler2;
+                // Same lock-free pattern as the other events, for field er.
+                _DUCCHMIEvents_ButtonClickedEventHandler handler = this.er;
+                do
+                {
+                    handler2 = handler;
+                    _DUCCHMIEvents_ButtonClickedEventHandler handler3 = (_DUCCHMIEvents_ButtonClickedEventHandler) Delegate.Combine(handler2, value);
+                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_ButtonClickedEventHandler>(ref this.er, handler3, handler2);
+                }
+                while (handler != handler2);
+            }
+            remove
+            {
+                _DUCCHMIEvents_ButtonClickedEventHandler handler2;
+                _DUCCHMIEvents_ButtonClickedEventHandler handler = this.er;
+                do
+                {
+                    handler2 = handler;
+                    _DUCCHMIEvents_ButtonClickedEventHandler handler3 = (_DUCCHMIEvents_ButtonClickedEventHandler) Delegate.Remove(handler2, value);
+                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_ButtonClickedEventHandler>(ref this.er, handler3, handler2);
+                }
+                while (handler != handler2);
+            }
+        }
+
+        // Each RaiseOn method is called by the multicaster and invokes the handlers of one event.
+        internal void RaiseOnButtonClicked(object sender, _DUCCHMIEvents_ButtonClickedEvent e)
+        {
+            this.er?.Invoke(sender, e);
+        }
+
+        internal void RaiseOnRotateAngleEvent(object sender, _DUCCHMIEvents_RotateAngleEvent e)
+        {
+            this.du?.Invoke(sender, e);
+        }
+
+        internal void RaiseOnDoCmdAutoPanEvent(object sender, EventArgs e)
+        {
+            this.dv?.Invoke(sender, e);
+        }
+
+        internal void RaiseOnDoEditSpotEvent(object sender, EventArgs e)
+        {
+            this.dw?.Invoke(sender, e);
+        }
+
+        internal void RaiseOnSetModifiedFlagEvent(object sender, EventArgs e)
+        {
+            this.dx?.Invoke(sender, e);
+        }
+
+        internal void RaiseOnDoHitTest(object sender, _DUCCHMIEvents_DoHitTestEvent e)
+        {
+            this.dy?.Invoke(sender, e);
+        }
+
+        internal void RaiseOnDoHitTestPort(object sender, _DUCCHMIEvents_DoHitTestPortEvent e)
+        {
+            this.dz?.Invoke(sender, e);
+        }
+
+        internal void RaiseOnDoOnPrepareDC(object sender, EventArgs e)
+        {
+            this.ea?.Invoke(sender, e);
+        }
+
+        internal void RaiseOnDoLButtonDown(object sender, _DUCCHMIEvents_DoLButtonDownEvent e)
+        {
+            this.eb?.Invoke(sender, e);
+        }
+
+        internal void RaiseOnDoLButtonUp(object sender, _DUCCHMIEvents_DoLButtonUpEvent e)
+        {
+            this.ec?.Invoke(sender, e);
+        }
+
+        internal void RaiseOnDoLButtonDblClk(object sender, _DUCCHMIEvents_DoLButtonDblClkEvent e)
+        {
+            this.ed?.Invoke(sender, e);
+        }
+
+        internal void RaiseOnDoMouseMove(object sender, _DUCCHMIEvents_DoMouseMoveEvent e)
+        {
+            this.ee?.Invoke(sender, e);
+        }
+
+        internal void RaiseOnDoRButtonDblClk(object sender, _DUCCHMIEvents_DoRButtonDblClkEvent e)
+        {
+            this.ef?.Invoke(sender, e);
+        }
+
+        internal void RaiseOnDoRButtonDown(object sender, _DUCCHMIEvents_DoRButtonDownEvent e)
+        {
+            this.eg?.Invoke(sender, e);
+        }
+
+        internal void RaiseOnDoRButtonUp(object sender, _DUCCHMIEvents_DoRButtonUpEvent e)
+        {
+            this.eh?.Invoke(sender, e);
+        }
+
+        internal void RaiseOnDoSize(object sender, _DUCCHMIEvents_DoSizeEvent e)
+        {
+            this.ei?.Invoke(sender, e);
+        }
+
+        internal void RaiseOnDoContextMenu(object sender, _DUCCHMIEvents_DoContextMenuEvent e)
+        {
+            this.ej?.Invoke(sender, e);
+        }
+
+        internal void RaiseOnDoDrawTableEvent(object sender, EventArgs e)
+        {
+            this.ek?.Invoke(sender, e);
+        }
+
+        internal void RaiseOnOnContextClickBackground(object sender, _DUCCHMIEvents_OnContextClickBackgroundEvent e)
+        {
+            this.el?.Invoke(sender, e);
+        }
+
+        internal void RaiseOnOnContextClickLink(object sender, _DUCCHMIEvents_OnContextClickLinkEvent e)
+        {
+            this.em?.Invoke(sender, e);
+        }
+
+        internal void RaiseOnOnContextClickShape(object sender, _DUCCHMIEvents_OnContextClickShapeEvent e)
+        {
+            this.en?.Invoke(sender, e);
+        }
+
+        internal void RaiseOnDoInitShowLabel(object sender, _DUCCHMIEvents_DoInitShowLabelEvent e)
+        {
+            this.eo?.Invoke(sender, e);
+        }
+
+        internal void RaiseOnDoubleClickOnShape(object sender, _DUCCHMIEvents_DoubleClickOnShapeEvent e)
+        {
+            this.ep?.Invoke(sender, e);
+        }
+
+        internal void RaiseOnOnClickOnShape(object sender, _DUCCHMIEvents_OnClickOnShapeEvent e)
+        {
+            this.eq?.Invoke(sender, e);
         }
 
         /// <summary>

@@ -211,6 +211,7 @@ namespace ProcessDemo
             this.m_Draw.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("m_Draw.OcxState")));
             this.m_Draw.Size = new System.Drawing.Size(1563, 875);
             this.m_Draw.TabIndex = 0;
+            this.m_Draw.ButtonClicked += new AxGarraNo._DUCCHMIEvents_ButtonClickedEventHandler(this.m_Draw_ButtonClicked);
             // 
             // Form1
             // 
