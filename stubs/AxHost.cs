@@ -98,9 +98,7 @@ namespace AxGarraNo
 
         public enum ActiveXInvokeKind
         {
-            MethodInvoke,
-            PropertyGet,
-            PropertySet
+            MethodInvoke
         }
 
         /// <summary>
