@@ -12,30 +12,30 @@ namespace AxGarraNo
     {
         private GarraNo._DUCCHMI ocx;
 
-        private _DUCCHMIEvents_RotateAngleEventHandler du;
-        private EventHandler dv;
-        private EventHandler dw;
-        private EventHandler dx;
-        private _DUCCHMIEvents_DoHitTestEventHandler dy;
-        private _DUCCHMIEvents_DoHitTestPortEventHandler dz;
-        private EventHandler ea;
-        private _DUCCHMIEvents_DoLButtonDownEventHandler eb;
-        private _DUCCHMIEvents_DoLButtonUpEventHandler ec;
-        private _DUCCHMIEvents_DoLButtonDblClkEventHandler ed;
-        private _DUCCHMIEvents_DoMouseMoveEventHandler ee;
-        private _DUCCHMIEvents_DoRButtonDblClkEventHandler ef;
-        private _DUCCHMIEvents_DoRButtonDownEventHandler eg;
-        private _DUCCHMIEvents_DoRButtonUpEventHandler eh;
-        private _DUCCHMIEvents_DoSizeEventHandler ei;
-        private _DUCCHMIEvents_DoContextMenuEventHandler ej;
-        private EventHandler ek;
-        private _DUCCHMIEvents_OnContextClickBackgroundEventHandler el;
-        private _DUCCHMIEvents_OnContextClickLinkEventHandler em;
-        private _DUCCHMIEvents_OnContextClickShapeEventHandler en;
-        private _DUCCHMIEvents_DoInitShowLabelEventHandler eo;
-        private _DUCCHMIEvents_DoubleClickOnShapeEventHandler ep;
-        private _DUCCHMIEvents_OnClickOnShapeEventHandler eq;
-        private _DUCCHMIEvents_ButtonClickedEventHandler er;
+        private _DUCCHMIEvents_RotateAngleEventHandler rotateAngleEvent;
+        private EventHandler doCmdAutoPanEvent;
+        private EventHandler doEditSpotEvent;
+        private EventHandler setModifiedFlagEvent;
+        private _DUCCHMIEvents_DoHitTestEventHandler doHitTest;
+        private _DUCCHMIEvents_DoHitTestPortEventHandler doHitTestPort;
+        private EventHandler doOnPrepareDC;
+        private _DUCCHMIEvents_DoLButtonDownEventHandler doLButtonDown;
+        private _DUCCHMIEvents_DoLButtonUpEventHandler doLButtonUp;
+        private _DUCCHMIEvents_DoLButtonDblClkEventHandler doLButtonDblClk;
+        private _DUCCHMIEvents_DoMouseMoveEventHandler doMouseMove;
+        private _DUCCHMIEvents_DoRButtonDblClkEventHandler doRButtonDblClk;
+        private _DUCCHMIEvents_DoRButtonDownEventHandler doRButtonDown;
+        private _DUCCHMIEvents_DoRButtonUpEventHandler doRButtonUp;
+        private _DUCCHMIEvents_DoSizeEventHandler doSize;
+        private _DUCCHMIEvents_DoContextMenuEventHandler doContextMenu;
+        private EventHandler doDrawTableEvent;
+        private _DUCCHMIEvents_OnContextClickBackgroundEventHandler onContextClickBackground;
+        private _DUCCHMIEvents_OnContextClickLinkEventHandler onContextClickLink;
+        private _DUCCHMIEvents_OnContextClickShapeEventHandler onContextClickShape;
+        private _DUCCHMIEvents_DoInitShowLabelEventHandler doInitShowLabel;
+        private _DUCCHMIEvents_DoubleClickOnShapeEventHandler doubleClickOnShape;
+        private _DUCCHMIEvents_OnClickOnShapeEventHandler onClickOnShape;
+        private _DUCCHMIEvents_ButtonClickedEventHandler buttonClicked;
 
         private AxGALREROEventMulticaster eventMulticaster;
         private AxHost.ConnectionPointCookie cookie;
@@ -83,25 +83,25 @@ namespace AxGarraNo
             add
             {
                 _DUCCHMIEvents_ButtonClickedEventHandler handler2;
-                // Same lock-free pattern as the other events, for field er.
-                _DUCCHMIEvents_ButtonClickedEventHandler handler = this.er;
+                // Same lock-free pattern as the other events, for field buttonClicked.
+                _DUCCHMIEvents_ButtonClickedEventHandler handler = this.buttonClicked;
                 do
                 {
                     handler2 = handler;
                     _DUCCHMIEvents_ButtonClickedEventHandler handler3 = (_DUCCHMIEvents_ButtonClickedEventHandler) Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_ButtonClickedEventHandler>(ref this.er, handler3, handler2);
+                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_ButtonClickedEventHandler>(ref this.buttonClicked, handler3, handler2);
                 }
                 while (handler != handler2);
             }
             remove
             {
                 _DUCCHMIEvents_ButtonClickedEventHandler handler2;
-                _DUCCHMIEvents_ButtonClickedEventHandler handler = this.er;
+                _DUCCHMIEvents_ButtonClickedEventHandler handler = this.buttonClicked;
                 do
                 {
                     handler2 = handler;
                     _DUCCHMIEvents_ButtonClickedEventHandler handler3 = (_DUCCHMIEvents_ButtonClickedEventHandler) Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_ButtonClickedEventHandler>(ref this.er, handler3, handler2);
+                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_ButtonClickedEventHandler>(ref this.buttonClicked, handler3, handler2);
                 }
                 while (handler != handler2);
             }
@@ -110,122 +110,122 @@ namespace AxGarraNo
         // Each RaiseOn method is called by the multicaster and invokes the handlers of one event.
         internal void RaiseOnButtonClicked(object sender, _DUCCHMIEvents_ButtonClickedEvent e)
         {
-            this.er?.Invoke(sender, e);
+            this.buttonClicked?.Invoke(sender, e);
         }
 
         internal void RaiseOnRotateAngleEvent(object sender, _DUCCHMIEvents_RotateAngleEvent e)
         {
-            this.du?.Invoke(sender, e);
+            this.rotateAngleEvent?.Invoke(sender, e);
         }
 
         internal void RaiseOnDoCmdAutoPanEvent(object sender, EventArgs e)
         {
-            this.dv?.Invoke(sender, e);
+            this.doCmdAutoPanEvent?.Invoke(sender, e);
         }
 
         internal void RaiseOnDoEditSpotEvent(object sender, EventArgs e)
         {
-            this.dw?.Invoke(sender, e);
+            this.doEditSpotEvent?.Invoke(sender, e);
         }
 
         internal void RaiseOnSetModifiedFlagEvent(object sender, EventArgs e)
         {
-            this.dx?.Invoke(sender, e);
+            this.setModifiedFlagEvent?.Invoke(sender, e);
         }
 
         internal void RaiseOnDoHitTest(object sender, _DUCCHMIEvents_DoHitTestEvent e)
         {
-            this.dy?.Invoke(sender, e);
+            this.doHitTest?.Invoke(sender, e);
         }
 
         internal void RaiseOnDoHitTestPort(object sender, _DUCCHMIEvents_DoHitTestPortEvent e)
         {
-            this.dz?.Invoke(sender, e);
+            this.doHitTestPort?.Invoke(sender, e);
         }
 
         internal void RaiseOnDoOnPrepareDC(object sender, EventArgs e)
         {
-            this.ea?.Invoke(sender, e);
+            this.doOnPrepareDC?.Invoke(sender, e);
         }
 
         internal void RaiseOnDoLButtonDown(object sender, _DUCCHMIEvents_DoLButtonDownEvent e)
         {
-            this.eb?.Invoke(sender, e);
+            this.doLButtonDown?.Invoke(sender, e);
         }
 
         internal void RaiseOnDoLButtonUp(object sender, _DUCCHMIEvents_DoLButtonUpEvent e)
         {
-            this.ec?.Invoke(sender, e);
+            this.doLButtonUp?.Invoke(sender, e);
         }
 
         internal void RaiseOnDoLButtonDblClk(object sender, _DUCCHMIEvents_DoLButtonDblClkEvent e)
         {
-            this.ed?.Invoke(sender, e);
+            this.doLButtonDblClk?.Invoke(sender, e);
         }
 
         internal void RaiseOnDoMouseMove(object sender, _DUCCHMIEvents_DoMouseMoveEvent e)
         {
-            this.ee?.Invoke(sender, e);
+            this.doMouseMove?.Invoke(sender, e);
         }
 
         internal void RaiseOnDoRButtonDblClk(object sender, _DUCCHMIEvents_DoRButtonDblClkEvent e)
         {
-            this.ef?.Invoke(sender, e);
+            this.doRButtonDblClk?.Invoke(sender, e);
         }
 
         internal void RaiseOnDoRButtonDown(object sender, _DUCCHMIEvents_DoRButtonDownEvent e)
         {
-            this.eg?.Invoke(sender, e);
+            this.doRButtonDown?.Invoke(sender, e);
         }
 
         internal void RaiseOnDoRButtonUp(object sender, _DUCCHMIEvents_DoRButtonUpEvent e)
         {
-            this.eh?.Invoke(sender, e);
+            this.doRButtonUp?.Invoke(sender, e);
         }
 
         internal void RaiseOnDoSize(object sender, _DUCCHMIEvents_DoSizeEvent e)
         {
-            this.ei?.Invoke(sender, e);
+            this.doSize?.Invoke(sender, e);
         }
 
         internal void RaiseOnDoContextMenu(object sender, _DUCCHMIEvents_DoContextMenuEvent e)
         {
-            this.ej?.Invoke(sender, e);
+            this.doContextMenu?.Invoke(sender, e);
         }
 
         internal void RaiseOnDoDrawTableEvent(object sender, EventArgs e)
         {
-            this.ek?.Invoke(sender, e);
+            this.doDrawTableEvent?.Invoke(sender, e);
         }
 
         internal void RaiseOnOnContextClickBackground(object sender, _DUCCHMIEvents_OnContextClickBackgroundEvent e)
         {
-            this.el?.Invoke(sender, e);
+            this.onContextClickBackground?.Invoke(sender, e);
         }
 
         internal void RaiseOnOnContextClickLink(object sender, _DUCCHMIEvents_OnContextClickLinkEvent e)
         {
-            this.em?.Invoke(sender, e);
+            this.onContextClickLink?.Invoke(sender, e);
         }
 
         internal void RaiseOnOnContextClickShape(object sender, _DUCCHMIEvents_OnContextClickShapeEvent e)
         {
-            this.en?.Invoke(sender, e);
+            this.onContextClickShape?.Invoke(sender, e);
         }
 
         internal void RaiseOnDoInitShowLabel(object sender, _DUCCHMIEvents_DoInitShowLabelEvent e)
         {
-            this.eo?.Invoke(sender, e);
+            this.doInitShowLabel?.Invoke(sender, e);
         }
 
         internal void RaiseOnDoubleClickOnShape(object sender, _DUCCHMIEvents_DoubleClickOnShapeEvent e)
         {
-            this.ep?.Invoke(sender, e);
+            this.doubleClickOnShape?.Invoke(sender, e);
         }
 
         internal void RaiseOnOnClickOnShape(object sender, _DUCCHMIEvents_OnClickOnShapeEvent e)
         {
-            this.eq?.Invoke(sender, e);
+            this.onClickOnShape?.Invoke(sender, e);
         }
 
         /// <summary>

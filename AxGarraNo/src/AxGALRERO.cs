@@ -17,7 +17,7 @@ namespace AxGarraNo
                 _DUCCHMIEvents_RotateAngleEventHandler handler2;
                 // Take a snapshot of the current list. The loop works on this snapshot and only
                 // publishes a result built from it.
-                _DUCCHMIEvents_RotateAngleEventHandler handler = this.du;
+                _DUCCHMIEvents_RotateAngleEventHandler handler = this.rotateAngleEvent;
                 // The loop ends only when the exchange succeeds. If another thread changed the
                 // field first, the fresh value becomes the next snapshot and the combine is
                 // redone, so neither thread's change is lost.
@@ -33,7 +33,7 @@ namespace AxGarraNo
                     // The new list is stored only if the field still holds the snapshot. The call
                     // returns whatever was in the field, so a concurrent change shows up as a
                     // mismatch.
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_RotateAngleEventHandler>(ref this.du, handler3, handler2);
+                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_RotateAngleEventHandler>(ref this.rotateAngleEvent, handler3, handler2);
                 }
                 while (handler != handler2);
             }
@@ -42,7 +42,7 @@ namespace AxGarraNo
                 _DUCCHMIEvents_RotateAngleEventHandler handler2;
                 // The remove path reads the field fresh each call, so it removes from whatever
                 // list is current when it starts.
-                _DUCCHMIEvents_RotateAngleEventHandler handler = this.du;
+                _DUCCHMIEvents_RotateAngleEventHandler handler = this.rotateAngleEvent;
                 do
                 {
                     handler2 = handler;
@@ -52,7 +52,7 @@ namespace AxGarraNo
                     _DUCCHMIEvents_RotateAngleEventHandler handler3 = (_DUCCHMIEvents_RotateAngleEventHandler) Delegate.Remove(handler2, value);
                     // Same compare-and-retry as in add. A removal that races with another add or
                     // remove is recomputed against the newer list rather than overwriting it.
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_RotateAngleEventHandler>(ref this.du, handler3, handler2);
+                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_RotateAngleEventHandler>(ref this.rotateAngleEvent, handler3, handler2);
                 }
                 while (handler != handler2);
             }
@@ -63,29 +63,30 @@ namespace AxGarraNo
             add
             {
                 EventHandler handler2;
-                // Same lock-free pattern as above, for the plain EventHandler field dv.
-                EventHandler handler = this.dv;
+                // Same lock-free pattern as above, for the plain EventHandler field
+                // doCmdAutoPanEvent.
+                EventHandler handler = this.doCmdAutoPanEvent;
                 do
                 {
                     handler2 = handler;
                     EventHandler handler3 = (EventHandler) Delegate.Combine(handler2, value);
-                    // The store happens only if dv still equals the snapshot; otherwise the loop
-                    // retries with the newer list.
-                    handler = Interlocked.CompareExchange<EventHandler>(ref this.dv, handler3, handler2);
+                    // The store happens only if doCmdAutoPanEvent still equals the snapshot; otherwise
+                    // the loop retries with the newer list.
+                    handler = Interlocked.CompareExchange<EventHandler>(ref this.doCmdAutoPanEvent, handler3, handler2);
                 }
                 while (handler != handler2);
             }
             remove
             {
                 EventHandler handler2;
-                EventHandler handler = this.dv;
+                EventHandler handler = this.doCmdAutoPanEvent;
                 do
                 {
                     handler2 = handler;
-                    // Unsubscribing a handler that was never added leaves dv unchanged and is not
-                    // an error.
+                    // Unsubscribing a handler that was never added leaves doCmdAutoPanEvent unchanged
+                    // and is not an error.
                     EventHandler handler3 = (EventHandler) Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange<EventHandler>(ref this.dv, handler3, handler2);
+                    handler = Interlocked.CompareExchange<EventHandler>(ref this.doCmdAutoPanEvent, handler3, handler2);
                 }
                 while (handler != handler2);
             }
@@ -96,25 +97,25 @@ namespace AxGarraNo
             add
             {
                 EventHandler handler2;
-                // Same lock-free pattern, for field dw.
-                EventHandler handler = this.dw;
+                // Same lock-free pattern, for field doEditSpotEvent.
+                EventHandler handler = this.doEditSpotEvent;
                 do
                 {
                     handler2 = handler;
                     EventHandler handler3 = (EventHandler) Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange<EventHandler>(ref this.dw, handler3, handler2);
+                    handler = Interlocked.CompareExchange<EventHandler>(ref this.doEditSpotEvent, handler3, handler2);
                 }
                 while (handler != handler2);
             }
             remove
             {
                 EventHandler handler2;
-                EventHandler handler = this.dw;
+                EventHandler handler = this.doEditSpotEvent;
                 do
                 {
                     handler2 = handler;
                     EventHandler handler3 = (EventHandler) Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange<EventHandler>(ref this.dw, handler3, handler2);
+                    handler = Interlocked.CompareExchange<EventHandler>(ref this.doEditSpotEvent, handler3, handler2);
                 }
                 while (handler != handler2);
             }
@@ -125,25 +126,25 @@ namespace AxGarraNo
             add
             {
                 EventHandler handler2;
-                // Same lock-free pattern, for field dx.
-                EventHandler handler = this.dx;
+                // Same lock-free pattern, for field setModifiedFlagEvent.
+                EventHandler handler = this.setModifiedFlagEvent;
                 do
                 {
                     handler2 = handler;
                     EventHandler handler3 = (EventHandler) Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange<EventHandler>(ref this.dx, handler3, handler2);
+                    handler = Interlocked.CompareExchange<EventHandler>(ref this.setModifiedFlagEvent, handler3, handler2);
                 }
                 while (handler != handler2);
             }
             remove
             {
                 EventHandler handler2;
-                EventHandler handler = this.dx;
+                EventHandler handler = this.setModifiedFlagEvent;
                 do
                 {
                     handler2 = handler;
                     EventHandler handler3 = (EventHandler) Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange<EventHandler>(ref this.dx, handler3, handler2);
+                    handler = Interlocked.CompareExchange<EventHandler>(ref this.setModifiedFlagEvent, handler3, handler2);
                 }
                 while (handler != handler2);
             }
@@ -172,25 +173,25 @@ namespace AxGarraNo
             add
             {
                 _DUCCHMIEvents_DoHitTestEventHandler handler2;
-                // Same lock-free pattern, for the hit-test handler field dy.
-                _DUCCHMIEvents_DoHitTestEventHandler handler = this.dy;
+                // Same lock-free pattern, for the hit-test handler field doHitTest.
+                _DUCCHMIEvents_DoHitTestEventHandler handler = this.doHitTest;
                 do
                 {
                     handler2 = handler;
                     _DUCCHMIEvents_DoHitTestEventHandler handler3 = (_DUCCHMIEvents_DoHitTestEventHandler) Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoHitTestEventHandler>(ref this.dy, handler3, handler2);
+                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoHitTestEventHandler>(ref this.doHitTest, handler3, handler2);
                 }
                 while (handler != handler2);
             }
             remove
             {
                 _DUCCHMIEvents_DoHitTestEventHandler handler2;
-                _DUCCHMIEvents_DoHitTestEventHandler handler = this.dy;
+                _DUCCHMIEvents_DoHitTestEventHandler handler = this.doHitTest;
                 do
                 {
                     handler2 = handler;
                     _DUCCHMIEvents_DoHitTestEventHandler handler3 = (_DUCCHMIEvents_DoHitTestEventHandler) Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoHitTestEventHandler>(ref this.dy, handler3, handler2);
+                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoHitTestEventHandler>(ref this.doHitTest, handler3, handler2);
                 }
                 while (handler != handler2);
             }
@@ -201,25 +202,25 @@ namespace AxGarraNo
             add
             {
                 _DUCCHMIEvents_DoHitTestPortEventHandler handler2;
-                // Same lock-free pattern, for field dz.
-                _DUCCHMIEvents_DoHitTestPortEventHandler handler = this.dz;
+                // Same lock-free pattern, for field doHitTestPort.
+                _DUCCHMIEvents_DoHitTestPortEventHandler handler = this.doHitTestPort;
                 do
                 {
                     handler2 = handler;
                     _DUCCHMIEvents_DoHitTestPortEventHandler handler3 = (_DUCCHMIEvents_DoHitTestPortEventHandler) Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoHitTestPortEventHandler>(ref this.dz, handler3, handler2);
+                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoHitTestPortEventHandler>(ref this.doHitTestPort, handler3, handler2);
                 }
                 while (handler != handler2);
             }
             remove
             {
                 _DUCCHMIEvents_DoHitTestPortEventHandler handler2;
-                _DUCCHMIEvents_DoHitTestPortEventHandler handler = this.dz;
+                _DUCCHMIEvents_DoHitTestPortEventHandler handler = this.doHitTestPort;
                 do
                 {
                     handler2 = handler;
                     _DUCCHMIEvents_DoHitTestPortEventHandler handler3 = (_DUCCHMIEvents_DoHitTestPortEventHandler) Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoHitTestPortEventHandler>(ref this.dz, handler3, handler2);
+                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoHitTestPortEventHandler>(ref this.doHitTestPort, handler3, handler2);
                 }
                 while (handler != handler2);
             }
@@ -230,25 +231,25 @@ namespace AxGarraNo
             add
             {
                 EventHandler handler2;
-                // Same lock-free pattern, for field ea.
-                EventHandler handler = this.ea;
+                // Same lock-free pattern, for field doOnPrepareDC.
+                EventHandler handler = this.doOnPrepareDC;
                 do
                 {
                     handler2 = handler;
                     EventHandler handler3 = (EventHandler) Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange<EventHandler>(ref this.ea, handler3, handler2);
+                    handler = Interlocked.CompareExchange<EventHandler>(ref this.doOnPrepareDC, handler3, handler2);
                 }
                 while (handler != handler2);
             }
             remove
             {
                 EventHandler handler2;
-                EventHandler handler = this.ea;
+                EventHandler handler = this.doOnPrepareDC;
                 do
                 {
                     handler2 = handler;
                     EventHandler handler3 = (EventHandler) Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange<EventHandler>(ref this.ea, handler3, handler2);
+                    handler = Interlocked.CompareExchange<EventHandler>(ref this.doOnPrepareDC, handler3, handler2);
                 }
                 while (handler != handler2);
             }
@@ -259,25 +260,25 @@ namespace AxGarraNo
             add
             {
                 _DUCCHMIEvents_DoLButtonDownEventHandler handler2;
-                // Same lock-free pattern, for the left-button-down handler field eb.
-                _DUCCHMIEvents_DoLButtonDownEventHandler handler = this.eb;
+                // Same lock-free pattern, for the left-button-down handler field doLButtonDown.
+                _DUCCHMIEvents_DoLButtonDownEventHandler handler = this.doLButtonDown;
                 do
                 {
                     handler2 = handler;
                     _DUCCHMIEvents_DoLButtonDownEventHandler handler3 = (_DUCCHMIEvents_DoLButtonDownEventHandler) Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoLButtonDownEventHandler>(ref this.eb, handler3, handler2);
+                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoLButtonDownEventHandler>(ref this.doLButtonDown, handler3, handler2);
                 }
                 while (handler != handler2);
             }
             remove
             {
                 _DUCCHMIEvents_DoLButtonDownEventHandler handler2;
-                _DUCCHMIEvents_DoLButtonDownEventHandler handler = this.eb;
+                _DUCCHMIEvents_DoLButtonDownEventHandler handler = this.doLButtonDown;
                 do
                 {
                     handler2 = handler;
                     _DUCCHMIEvents_DoLButtonDownEventHandler handler3 = (_DUCCHMIEvents_DoLButtonDownEventHandler) Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoLButtonDownEventHandler>(ref this.eb, handler3, handler2);
+                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoLButtonDownEventHandler>(ref this.doLButtonDown, handler3, handler2);
                 }
                 while (handler != handler2);
             }
@@ -288,25 +289,25 @@ namespace AxGarraNo
             add
             {
                 _DUCCHMIEvents_DoLButtonUpEventHandler handler2;
-                // Same lock-free pattern, for field ec.
-                _DUCCHMIEvents_DoLButtonUpEventHandler handler = this.ec;
+                // Same lock-free pattern, for field doLButtonUp.
+                _DUCCHMIEvents_DoLButtonUpEventHandler handler = this.doLButtonUp;
                 do
                 {
                     handler2 = handler;
                     _DUCCHMIEvents_DoLButtonUpEventHandler handler3 = (_DUCCHMIEvents_DoLButtonUpEventHandler) Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoLButtonUpEventHandler>(ref this.ec, handler3, handler2);
+                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoLButtonUpEventHandler>(ref this.doLButtonUp, handler3, handler2);
                 }
                 while (handler != handler2);
             }
             remove
             {
                 _DUCCHMIEvents_DoLButtonUpEventHandler handler2;
-                _DUCCHMIEvents_DoLButtonUpEventHandler handler = this.ec;
+                _DUCCHMIEvents_DoLButtonUpEventHandler handler = this.doLButtonUp;
                 do
                 {
                     handler2 = handler;
                     _DUCCHMIEvents_DoLButtonUpEventHandler handler3 = (_DUCCHMIEvents_DoLButtonUpEventHandler) Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoLButtonUpEventHandler>(ref this.ec, handler3, handler2);
+                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoLButtonUpEventHandler>(ref this.doLButtonUp, handler3, handler2);
                 }
                 while (handler != handler2);
             }
@@ -317,25 +318,25 @@ namespace AxGarraNo
             add
             {
                 _DUCCHMIEvents_DoLButtonDblClkEventHandler handler2;
-                // Same lock-free pattern, for field ed.
-                _DUCCHMIEvents_DoLButtonDblClkEventHandler handler = this.ed;
+                // Same lock-free pattern, for field doLButtonDblClk.
+                _DUCCHMIEvents_DoLButtonDblClkEventHandler handler = this.doLButtonDblClk;
                 do
                 {
                     handler2 = handler;
                     _DUCCHMIEvents_DoLButtonDblClkEventHandler handler3 = (_DUCCHMIEvents_DoLButtonDblClkEventHandler) Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoLButtonDblClkEventHandler>(ref this.ed, handler3, handler2);
+                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoLButtonDblClkEventHandler>(ref this.doLButtonDblClk, handler3, handler2);
                 }
                 while (handler != handler2);
             }
             remove
             {
                 _DUCCHMIEvents_DoLButtonDblClkEventHandler handler2;
-                _DUCCHMIEvents_DoLButtonDblClkEventHandler handler = this.ed;
+                _DUCCHMIEvents_DoLButtonDblClkEventHandler handler = this.doLButtonDblClk;
                 do
                 {
                     handler2 = handler;
                     _DUCCHMIEvents_DoLButtonDblClkEventHandler handler3 = (_DUCCHMIEvents_DoLButtonDblClkEventHandler) Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoLButtonDblClkEventHandler>(ref this.ed, handler3, handler2);
+                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoLButtonDblClkEventHandler>(ref this.doLButtonDblClk, handler3, handler2);
                 }
                 while (handler != handler2);
             }
@@ -346,26 +347,26 @@ namespace AxGarraNo
             add
             {
                 _DUCCHMIEvents_DoMouseMoveEventHandler handler2;
-                // Same lock-free pattern, for field ee. Mouse-move handlers may be added and
+                // Same lock-free pattern, for field doMouseMove. Mouse-move handlers may be added and
                 // removed often, and the retry loop keeps those updates from losing each other.
-                _DUCCHMIEvents_DoMouseMoveEventHandler handler = this.ee;
+                _DUCCHMIEvents_DoMouseMoveEventHandler handler = this.doMouseMove;
                 do
                 {
                     handler2 = handler;
                     _DUCCHMIEvents_DoMouseMoveEventHandler handler3 = (_DUCCHMIEvents_DoMouseMoveEventHandler) Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoMouseMoveEventHandler>(ref this.ee, handler3, handler2);
+                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoMouseMoveEventHandler>(ref this.doMouseMove, handler3, handler2);
                 }
                 while (handler != handler2);
             }
             remove
             {
                 _DUCCHMIEvents_DoMouseMoveEventHandler handler2;
-                _DUCCHMIEvents_DoMouseMoveEventHandler handler = this.ee;
+                _DUCCHMIEvents_DoMouseMoveEventHandler handler = this.doMouseMove;
                 do
                 {
                     handler2 = handler;
                     _DUCCHMIEvents_DoMouseMoveEventHandler handler3 = (_DUCCHMIEvents_DoMouseMoveEventHandler) Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoMouseMoveEventHandler>(ref this.ee, handler3, handler2);
+                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoMouseMoveEventHandler>(ref this.doMouseMove, handler3, handler2);
                 }
                 while (handler != handler2);
             }
@@ -376,25 +377,25 @@ namespace AxGarraNo
             add
             {
                 _DUCCHMIEvents_DoRButtonDblClkEventHandler handler2;
-                // Same lock-free pattern, for field ef.
-                _DUCCHMIEvents_DoRButtonDblClkEventHandler handler = this.ef;
+                // Same lock-free pattern, for field doRButtonDblClk.
+                _DUCCHMIEvents_DoRButtonDblClkEventHandler handler = this.doRButtonDblClk;
                 do
                 {
                     handler2 = handler;
                     _DUCCHMIEvents_DoRButtonDblClkEventHandler handler3 = (_DUCCHMIEvents_DoRButtonDblClkEventHandler) Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoRButtonDblClkEventHandler>(ref this.ef, handler3, handler2);
+                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoRButtonDblClkEventHandler>(ref this.doRButtonDblClk, handler3, handler2);
                 }
                 while (handler != handler2);
             }
             remove
             {
                 _DUCCHMIEvents_DoRButtonDblClkEventHandler handler2;
-                _DUCCHMIEvents_DoRButtonDblClkEventHandler handler = this.ef;
+                _DUCCHMIEvents_DoRButtonDblClkEventHandler handler = this.doRButtonDblClk;
                 do
                 {
                     handler2 = handler;
                     _DUCCHMIEvents_DoRButtonDblClkEventHandler handler3 = (_DUCCHMIEvents_DoRButtonDblClkEventHandler) Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoRButtonDblClkEventHandler>(ref this.ef, handler3, handler2);
+                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoRButtonDblClkEventHandler>(ref this.doRButtonDblClk, handler3, handler2);
                 }
                 while (handler != handler2);
             }
@@ -405,25 +406,25 @@ namespace AxGarraNo
             add
             {
                 _DUCCHMIEvents_DoRButtonDownEventHandler handler2;
-                // Same lock-free pattern, for field eg.
-                _DUCCHMIEvents_DoRButtonDownEventHandler handler = this.eg;
+                // Same lock-free pattern, for field doRButtonDown.
+                _DUCCHMIEvents_DoRButtonDownEventHandler handler = this.doRButtonDown;
                 do
                 {
                     handler2 = handler;
                     _DUCCHMIEvents_DoRButtonDownEventHandler handler3 = (_DUCCHMIEvents_DoRButtonDownEventHandler) Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoRButtonDownEventHandler>(ref this.eg, handler3, handler2);
+                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoRButtonDownEventHandler>(ref this.doRButtonDown, handler3, handler2);
                 }
                 while (handler != handler2);
             }
             remove
             {
                 _DUCCHMIEvents_DoRButtonDownEventHandler handler2;
-                _DUCCHMIEvents_DoRButtonDownEventHandler handler = this.eg;
+                _DUCCHMIEvents_DoRButtonDownEventHandler handler = this.doRButtonDown;
                 do
                 {
                     handler2 = handler;
                     _DUCCHMIEvents_DoRButtonDownEventHandler handler3 = (_DUCCHMIEvents_DoRButtonDownEventHandler) Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoRButtonDownEventHandler>(ref this.eg, handler3, handler2);
+                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoRButtonDownEventHandler>(ref this.doRButtonDown, handler3, handler2);
                 }
                 while (handler != handler2);
             }
@@ -434,25 +435,25 @@ namespace AxGarraNo
             add
             {
                 _DUCCHMIEvents_DoRButtonUpEventHandler handler2;
-                // Same lock-free pattern, for field eh.
-                _DUCCHMIEvents_DoRButtonUpEventHandler handler = this.eh;
+                // Same lock-free pattern, for field doRButtonUp.
+                _DUCCHMIEvents_DoRButtonUpEventHandler handler = this.doRButtonUp;
                 do
                 {
                     handler2 = handler;
                     _DUCCHMIEvents_DoRButtonUpEventHandler handler3 = (_DUCCHMIEvents_DoRButtonUpEventHandler) Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoRButtonUpEventHandler>(ref this.eh, handler3, handler2);
+                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoRButtonUpEventHandler>(ref this.doRButtonUp, handler3, handler2);
                 }
                 while (handler != handler2);
             }
             remove
             {
                 _DUCCHMIEvents_DoRButtonUpEventHandler handler2;
-                _DUCCHMIEvents_DoRButtonUpEventHandler handler = this.eh;
+                _DUCCHMIEvents_DoRButtonUpEventHandler handler = this.doRButtonUp;
                 do
                 {
                     handler2 = handler;
                     _DUCCHMIEvents_DoRButtonUpEventHandler handler3 = (_DUCCHMIEvents_DoRButtonUpEventHandler) Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoRButtonUpEventHandler>(ref this.eh, handler3, handler2);
+                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoRButtonUpEventHandler>(ref this.doRButtonUp, handler3, handler2);
                 }
                 while (handler != handler2);
             }
@@ -463,25 +464,25 @@ namespace AxGarraNo
             add
             {
                 _DUCCHMIEvents_DoSizeEventHandler handler2;
-                // Same lock-free pattern, for field ei.
-                _DUCCHMIEvents_DoSizeEventHandler handler = this.ei;
+                // Same lock-free pattern, for field doSize.
+                _DUCCHMIEvents_DoSizeEventHandler handler = this.doSize;
                 do
                 {
                     handler2 = handler;
                     _DUCCHMIEvents_DoSizeEventHandler handler3 = (_DUCCHMIEvents_DoSizeEventHandler) Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoSizeEventHandler>(ref this.ei, handler3, handler2);
+                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoSizeEventHandler>(ref this.doSize, handler3, handler2);
                 }
                 while (handler != handler2);
             }
             remove
             {
                 _DUCCHMIEvents_DoSizeEventHandler handler2;
-                _DUCCHMIEvents_DoSizeEventHandler handler = this.ei;
+                _DUCCHMIEvents_DoSizeEventHandler handler = this.doSize;
                 do
                 {
                     handler2 = handler;
                     _DUCCHMIEvents_DoSizeEventHandler handler3 = (_DUCCHMIEvents_DoSizeEventHandler) Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoSizeEventHandler>(ref this.ei, handler3, handler2);
+                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoSizeEventHandler>(ref this.doSize, handler3, handler2);
                 }
                 while (handler != handler2);
             }
@@ -492,25 +493,25 @@ namespace AxGarraNo
             add
             {
                 _DUCCHMIEvents_DoContextMenuEventHandler handler2;
-                // Same lock-free pattern, for field ej.
-                _DUCCHMIEvents_DoContextMenuEventHandler handler = this.ej;
+                // Same lock-free pattern, for field doContextMenu.
+                _DUCCHMIEvents_DoContextMenuEventHandler handler = this.doContextMenu;
                 do
                 {
                     handler2 = handler;
                     _DUCCHMIEvents_DoContextMenuEventHandler handler3 = (_DUCCHMIEvents_DoContextMenuEventHandler) Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoContextMenuEventHandler>(ref this.ej, handler3, handler2);
+                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoContextMenuEventHandler>(ref this.doContextMenu, handler3, handler2);
                 }
                 while (handler != handler2);
             }
             remove
             {
                 _DUCCHMIEvents_DoContextMenuEventHandler handler2;
-                _DUCCHMIEvents_DoContextMenuEventHandler handler = this.ej;
+                _DUCCHMIEvents_DoContextMenuEventHandler handler = this.doContextMenu;
                 do
                 {
                     handler2 = handler;
                     _DUCCHMIEvents_DoContextMenuEventHandler handler3 = (_DUCCHMIEvents_DoContextMenuEventHandler) Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoContextMenuEventHandler>(ref this.ej, handler3, handler2);
+                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoContextMenuEventHandler>(ref this.doContextMenu, handler3, handler2);
                 }
                 while (handler != handler2);
             }
@@ -521,25 +522,25 @@ namespace AxGarraNo
             add
             {
                 EventHandler handler2;
-                // Same lock-free pattern, for field ek.
-                EventHandler handler = this.ek;
+                // Same lock-free pattern, for field doDrawTableEvent.
+                EventHandler handler = this.doDrawTableEvent;
                 do
                 {
                     handler2 = handler;
                     EventHandler handler3 = (EventHandler) Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange<EventHandler>(ref this.ek, handler3, handler2);
+                    handler = Interlocked.CompareExchange<EventHandler>(ref this.doDrawTableEvent, handler3, handler2);
                 }
                 while (handler != handler2);
             }
             remove
             {
                 EventHandler handler2;
-                EventHandler handler = this.ek;
+                EventHandler handler = this.doDrawTableEvent;
                 do
                 {
                     handler2 = handler;
                     EventHandler handler3 = (EventHandler) Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange<EventHandler>(ref this.ek, handler3, handler2);
+                    handler = Interlocked.CompareExchange<EventHandler>(ref this.doDrawTableEvent, handler3, handler2);
                 }
                 while (handler != handler2);
             }
@@ -550,25 +551,25 @@ namespace AxGarraNo
             add
             {
                 _DUCCHMIEvents_OnContextClickBackgroundEventHandler handler2;
-                // Same lock-free pattern, for field el.
-                _DUCCHMIEvents_OnContextClickBackgroundEventHandler handler = this.el;
+                // Same lock-free pattern, for field onContextClickBackground.
+                _DUCCHMIEvents_OnContextClickBackgroundEventHandler handler = this.onContextClickBackground;
                 do
                 {
                     handler2 = handler;
                     _DUCCHMIEvents_OnContextClickBackgroundEventHandler handler3 = (_DUCCHMIEvents_OnContextClickBackgroundEventHandler) Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_OnContextClickBackgroundEventHandler>(ref this.el, handler3, handler2);
+                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_OnContextClickBackgroundEventHandler>(ref this.onContextClickBackground, handler3, handler2);
                 }
                 while (handler != handler2);
             }
             remove
             {
                 _DUCCHMIEvents_OnContextClickBackgroundEventHandler handler2;
-                _DUCCHMIEvents_OnContextClickBackgroundEventHandler handler = this.el;
+                _DUCCHMIEvents_OnContextClickBackgroundEventHandler handler = this.onContextClickBackground;
                 do
                 {
                     handler2 = handler;
                     _DUCCHMIEvents_OnContextClickBackgroundEventHandler handler3 = (_DUCCHMIEvents_OnContextClickBackgroundEventHandler) Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_OnContextClickBackgroundEventHandler>(ref this.el, handler3, handler2);
+                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_OnContextClickBackgroundEventHandler>(ref this.onContextClickBackground, handler3, handler2);
                 }
                 while (handler != handler2);
             }
@@ -579,25 +580,25 @@ namespace AxGarraNo
             add
             {
                 _DUCCHMIEvents_OnContextClickLinkEventHandler handler2;
-                // Same lock-free pattern, for field em.
-                _DUCCHMIEvents_OnContextClickLinkEventHandler handler = this.em;
+                // Same lock-free pattern, for field onContextClickLink.
+                _DUCCHMIEvents_OnContextClickLinkEventHandler handler = this.onContextClickLink;
                 do
                 {
                     handler2 = handler;
                     _DUCCHMIEvents_OnContextClickLinkEventHandler handler3 = (_DUCCHMIEvents_OnContextClickLinkEventHandler) Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_OnContextClickLinkEventHandler>(ref this.em, handler3, handler2);
+                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_OnContextClickLinkEventHandler>(ref this.onContextClickLink, handler3, handler2);
                 }
                 while (handler != handler2);
             }
             remove
             {
                 _DUCCHMIEvents_OnContextClickLinkEventHandler handler2;
-                _DUCCHMIEvents_OnContextClickLinkEventHandler handler = this.em;
+                _DUCCHMIEvents_OnContextClickLinkEventHandler handler = this.onContextClickLink;
                 do
                 {
                     handler2 = handler;
                     _DUCCHMIEvents_OnContextClickLinkEventHandler handler3 = (_DUCCHMIEvents_OnContextClickLinkEventHandler) Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_OnContextClickLinkEventHandler>(ref this.em, handler3, handler2);
+                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_OnContextClickLinkEventHandler>(ref this.onContextClickLink, handler3, handler2);
                 }
                 while (handler != handler2);
             }
@@ -608,25 +609,25 @@ namespace AxGarraNo
             add
             {
                 _DUCCHMIEvents_OnContextClickShapeEventHandler handler2;
-                // Same lock-free pattern, for field en.
-                _DUCCHMIEvents_OnContextClickShapeEventHandler handler = this.en;
+                // Same lock-free pattern, for field onContextClickShape.
+                _DUCCHMIEvents_OnContextClickShapeEventHandler handler = this.onContextClickShape;
                 do
                 {
                     handler2 = handler;
                     _DUCCHMIEvents_OnContextClickShapeEventHandler handler3 = (_DUCCHMIEvents_OnContextClickShapeEventHandler) Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_OnContextClickShapeEventHandler>(ref this.en, handler3, handler2);
+                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_OnContextClickShapeEventHandler>(ref this.onContextClickShape, handler3, handler2);
                 }
                 while (handler != handler2);
             }
             remove
             {
                 _DUCCHMIEvents_OnContextClickShapeEventHandler handler2;
-                _DUCCHMIEvents_OnContextClickShapeEventHandler handler = this.en;
+                _DUCCHMIEvents_OnContextClickShapeEventHandler handler = this.onContextClickShape;
                 do
                 {
                     handler2 = handler;
                     _DUCCHMIEvents_OnContextClickShapeEventHandler handler3 = (_DUCCHMIEvents_OnContextClickShapeEventHandler) Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_OnContextClickShapeEventHandler>(ref this.en, handler3, handler2);
+                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_OnContextClickShapeEventHandler>(ref this.onContextClickShape, handler3, handler2);
                 }
                 while (handler != handler2);
             }
@@ -666,25 +667,25 @@ namespace AxGarraNo
             add
             {
                 _DUCCHMIEvents_DoInitShowLabelEventHandler handler2;
-                // Same lock-free pattern, for field eo.
-                _DUCCHMIEvents_DoInitShowLabelEventHandler handler = this.eo;
+                // Same lock-free pattern, for field doInitShowLabel.
+                _DUCCHMIEvents_DoInitShowLabelEventHandler handler = this.doInitShowLabel;
                 do
                 {
                     handler2 = handler;
                     _DUCCHMIEvents_DoInitShowLabelEventHandler handler3 = (_DUCCHMIEvents_DoInitShowLabelEventHandler) Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoInitShowLabelEventHandler>(ref this.eo, handler3, handler2);
+                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoInitShowLabelEventHandler>(ref this.doInitShowLabel, handler3, handler2);
                 }
                 while (handler != handler2);
             }
             remove
             {
                 _DUCCHMIEvents_DoInitShowLabelEventHandler handler2;
-                _DUCCHMIEvents_DoInitShowLabelEventHandler handler = this.eo;
+                _DUCCHMIEvents_DoInitShowLabelEventHandler handler = this.doInitShowLabel;
                 do
                 {
                     handler2 = handler;
                     _DUCCHMIEvents_DoInitShowLabelEventHandler handler3 = (_DUCCHMIEvents_DoInitShowLabelEventHandler) Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoInitShowLabelEventHandler>(ref this.eo, handler3, handler2);
+                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoInitShowLabelEventHandler>(ref this.doInitShowLabel, handler3, handler2);
                 }
                 while (handler != handler2);
             }
@@ -695,25 +696,25 @@ namespace AxGarraNo
             add
             {
                 _DUCCHMIEvents_DoubleClickOnShapeEventHandler handler2;
-                // Same lock-free pattern, for field ep.
-                _DUCCHMIEvents_DoubleClickOnShapeEventHandler handler = this.ep;
+                // Same lock-free pattern, for field doubleClickOnShape.
+                _DUCCHMIEvents_DoubleClickOnShapeEventHandler handler = this.doubleClickOnShape;
                 do
                 {
                     handler2 = handler;
                     _DUCCHMIEvents_DoubleClickOnShapeEventHandler handler3 = (_DUCCHMIEvents_DoubleClickOnShapeEventHandler) Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoubleClickOnShapeEventHandler>(ref this.ep, handler3, handler2);
+                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoubleClickOnShapeEventHandler>(ref this.doubleClickOnShape, handler3, handler2);
                 }
                 while (handler != handler2);
             }
             remove
             {
                 _DUCCHMIEvents_DoubleClickOnShapeEventHandler handler2;
-                _DUCCHMIEvents_DoubleClickOnShapeEventHandler handler = this.ep;
+                _DUCCHMIEvents_DoubleClickOnShapeEventHandler handler = this.doubleClickOnShape;
                 do
                 {
                     handler2 = handler;
                     _DUCCHMIEvents_DoubleClickOnShapeEventHandler handler3 = (_DUCCHMIEvents_DoubleClickOnShapeEventHandler) Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoubleClickOnShapeEventHandler>(ref this.ep, handler3, handler2);
+                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoubleClickOnShapeEventHandler>(ref this.doubleClickOnShape, handler3, handler2);
                 }
                 while (handler != handler2);
             }
@@ -724,25 +725,25 @@ namespace AxGarraNo
             add
             {
                 _DUCCHMIEvents_OnClickOnShapeEventHandler handler2;
-                // Same lock-free pattern, for field eq.
-                _DUCCHMIEvents_OnClickOnShapeEventHandler handler = this.eq;
+                // Same lock-free pattern, for field onClickOnShape.
+                _DUCCHMIEvents_OnClickOnShapeEventHandler handler = this.onClickOnShape;
                 do
                 {
                     handler2 = handler;
                     _DUCCHMIEvents_OnClickOnShapeEventHandler handler3 = (_DUCCHMIEvents_OnClickOnShapeEventHandler) Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_OnClickOnShapeEventHandler>(ref this.eq, handler3, handler2);
+                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_OnClickOnShapeEventHandler>(ref this.onClickOnShape, handler3, handler2);
                 }
                 while (handler != handler2);
             }
             remove
             {
                 _DUCCHMIEvents_OnClickOnShapeEventHandler handler2;
-                _DUCCHMIEvents_OnClickOnShapeEventHandler handler = this.eq;
+                _DUCCHMIEvents_OnClickOnShapeEventHandler handler = this.onClickOnShape;
                 do
                 {
                     handler2 = handler;
                     _DUCCHMIEvents_OnClickOnShapeEventHandler handler3 = (_DUCCHMIEvents_OnClickOnShapeEventHandler) Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_OnClickOnShapeEventHandler>(ref this.eq, handler3, handler2);
+                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_OnClickOnShapeEventHandler>(ref this.onClickOnShape, handler3, handler2);
                 }
                 while (handler != handler2);
             }
