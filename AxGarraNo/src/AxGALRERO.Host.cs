@@ -250,8 +250,7 @@ namespace AxGarraNo
             {
                 throw new AxHost.InvalidActiveXStateException("InitAppData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool flag = this.ocx.InitAppData() != 0;
-            return flag;
+            return this.ocx.InitAppData() != 0;
         }
 
         /// <summary>

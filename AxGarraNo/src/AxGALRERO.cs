@@ -162,10 +162,7 @@ namespace AxGarraNo
             {
                 throw new AxHost.InvalidActiveXStateException("GetTagValue", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The explicit cast converts whatever numeric type the control returns into double for
-            // callers.
-            double num = (double) this.ocx.GetTagValue(aTag);
-            return num;
+            return this.ocx.GetTagValue(aTag);
         }
 
         public event _DUCCHMIEvents_DoHitTestEventHandler DoHitTest
@@ -645,8 +642,7 @@ namespace AxGarraNo
             {
                 throw new AxHost.InvalidActiveXStateException("GetSelectRunModeShape", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.GetSelectRunModeShape();
-            return num;
+            return this.ocx.GetSelectRunModeShape();
         }
 
         /// <summary>
@@ -772,8 +768,7 @@ namespace AxGarraNo
             {
                 throw new AxHost.InvalidActiveXStateException("CheckUser", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool flag = this.ocx.CheckUser(lpszUser) != 0;
-            return flag;
+            return this.ocx.CheckUser(lpszUser) != 0;
         }
 
         /// <summary>
@@ -786,8 +781,7 @@ namespace AxGarraNo
             {
                 throw new AxHost.InvalidActiveXStateException("LoginWith", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool flag = this.ocx.LoginWith(lpszUser, lpszPassword) != 0;
-            return flag;
+            return this.ocx.LoginWith(lpszUser, lpszPassword) != 0;
         }
 
         /// <summary>
@@ -812,8 +806,7 @@ namespace AxGarraNo
             {
                 throw new AxHost.InvalidActiveXStateException("FindAndHighLightShape", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.FindAndHighLightShape(lpszKey);
-            return num;
+            return this.ocx.FindAndHighLightShape(lpszKey);
         }
 
         /// <summary>
@@ -828,8 +821,7 @@ namespace AxGarraNo
                 throw new AxHost.InvalidActiveXStateException("AddNewTag", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The returned flag is whatever the control reports for the add.
-            bool flag = this.ocx.AddNewTag(tagName, tagID, tagType, tagInitValue, tagMinValue, tagMaxValue) != 0;
-            return flag;
+            return this.ocx.AddNewTag(tagName, tagID, tagType, tagInitValue, tagMinValue, tagMaxValue) != 0;
         }
 
         /// <summary>
