@@ -82,28 +82,28 @@ namespace AxGarraNo
         {
             add
             {
-                _DUCCHMIEvents_ButtonClickedEventHandler handler2;
+                _DUCCHMIEvents_ButtonClickedEventHandler snapshot;
                 // Same lock-free pattern as the other events, for field buttonClicked.
-                _DUCCHMIEvents_ButtonClickedEventHandler handler = this.buttonClicked;
+                _DUCCHMIEvents_ButtonClickedEventHandler current = this.buttonClicked;
                 do
                 {
-                    handler2 = handler;
-                    _DUCCHMIEvents_ButtonClickedEventHandler handler3 = (_DUCCHMIEvents_ButtonClickedEventHandler) Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_ButtonClickedEventHandler>(ref this.buttonClicked, handler3, handler2);
+                    snapshot = current;
+                    _DUCCHMIEvents_ButtonClickedEventHandler updated = (_DUCCHMIEvents_ButtonClickedEventHandler) Delegate.Combine(snapshot, value);
+                    current = Interlocked.CompareExchange<_DUCCHMIEvents_ButtonClickedEventHandler>(ref this.buttonClicked, updated, snapshot);
                 }
-                while (handler != handler2);
+                while (current != snapshot);
             }
             remove
             {
-                _DUCCHMIEvents_ButtonClickedEventHandler handler2;
-                _DUCCHMIEvents_ButtonClickedEventHandler handler = this.buttonClicked;
+                _DUCCHMIEvents_ButtonClickedEventHandler snapshot;
+                _DUCCHMIEvents_ButtonClickedEventHandler current = this.buttonClicked;
                 do
                 {
-                    handler2 = handler;
-                    _DUCCHMIEvents_ButtonClickedEventHandler handler3 = (_DUCCHMIEvents_ButtonClickedEventHandler) Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_ButtonClickedEventHandler>(ref this.buttonClicked, handler3, handler2);
+                    snapshot = current;
+                    _DUCCHMIEvents_ButtonClickedEventHandler updated = (_DUCCHMIEvents_ButtonClickedEventHandler) Delegate.Remove(snapshot, value);
+                    current = Interlocked.CompareExchange<_DUCCHMIEvents_ButtonClickedEventHandler>(ref this.buttonClicked, updated, snapshot);
                 }
-                while (handler != handler2);
+                while (current != snapshot);
             }
         }
 

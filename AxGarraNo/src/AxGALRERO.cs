@@ -14,10 +14,10 @@ namespace AxGarraNo
         {
             add
             {
-                _DUCCHMIEvents_RotateAngleEventHandler handler2;
+                _DUCCHMIEvents_RotateAngleEventHandler snapshot;
                 // Take a snapshot of the current list. The loop works on this snapshot and only
                 // publishes a result built from it.
-                _DUCCHMIEvents_RotateAngleEventHandler handler = this.rotateAngleEvent;
+                _DUCCHMIEvents_RotateAngleEventHandler current = this.rotateAngleEvent;
                 // The loop ends only when the exchange succeeds. If another thread changed the
                 // field first, the fresh value becomes the next snapshot and the combine is
                 // redone, so neither thread's change is lost.
@@ -25,36 +25,36 @@ namespace AxGarraNo
                 {
                     // Remember which list this attempt started from. The compare-exchange below
                     // tests against it.
-                    handler2 = handler;
+                    snapshot = current;
                     // Delegate.Combine returns a new list and leaves the snapshot unchanged.
                     // Readers holding the old list keep a consistent set of handlers. Combining
                     // with a null value gives back the snapshot itself.
-                    _DUCCHMIEvents_RotateAngleEventHandler handler3 = (_DUCCHMIEvents_RotateAngleEventHandler) Delegate.Combine(handler2, value);
+                    _DUCCHMIEvents_RotateAngleEventHandler updated = (_DUCCHMIEvents_RotateAngleEventHandler) Delegate.Combine(snapshot, value);
                     // The new list is stored only if the field still holds the snapshot. The call
                     // returns whatever was in the field, so a concurrent change shows up as a
                     // mismatch.
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_RotateAngleEventHandler>(ref this.rotateAngleEvent, handler3, handler2);
+                    current = Interlocked.CompareExchange<_DUCCHMIEvents_RotateAngleEventHandler>(ref this.rotateAngleEvent, updated, snapshot);
                 }
-                while (handler != handler2);
+                while (current != snapshot);
             }
             remove
             {
-                _DUCCHMIEvents_RotateAngleEventHandler handler2;
+                _DUCCHMIEvents_RotateAngleEventHandler snapshot;
                 // The remove path reads the field fresh each call, so it removes from whatever
                 // list is current when it starts.
-                _DUCCHMIEvents_RotateAngleEventHandler handler = this.rotateAngleEvent;
+                _DUCCHMIEvents_RotateAngleEventHandler current = this.rotateAngleEvent;
                 do
                 {
-                    handler2 = handler;
+                    snapshot = current;
                     // Delegate.Remove drops the last matching occurrence of the value. If the
                     // value was never subscribed, it returns the snapshot unchanged and the
                     // exchange simply stores the same list. Removing the only handler leaves null.
-                    _DUCCHMIEvents_RotateAngleEventHandler handler3 = (_DUCCHMIEvents_RotateAngleEventHandler) Delegate.Remove(handler2, value);
+                    _DUCCHMIEvents_RotateAngleEventHandler updated = (_DUCCHMIEvents_RotateAngleEventHandler) Delegate.Remove(snapshot, value);
                     // Same compare-and-retry as in add. A removal that races with another add or
                     // remove is recomputed against the newer list rather than overwriting it.
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_RotateAngleEventHandler>(ref this.rotateAngleEvent, handler3, handler2);
+                    current = Interlocked.CompareExchange<_DUCCHMIEvents_RotateAngleEventHandler>(ref this.rotateAngleEvent, updated, snapshot);
                 }
-                while (handler != handler2);
+                while (current != snapshot);
             }
         }
 
@@ -62,33 +62,33 @@ namespace AxGarraNo
         {
             add
             {
-                EventHandler handler2;
+                EventHandler snapshot;
                 // Same lock-free pattern as above, for the plain EventHandler field
                 // doCmdAutoPanEvent.
-                EventHandler handler = this.doCmdAutoPanEvent;
+                EventHandler current = this.doCmdAutoPanEvent;
                 do
                 {
-                    handler2 = handler;
-                    EventHandler handler3 = (EventHandler) Delegate.Combine(handler2, value);
+                    snapshot = current;
+                    EventHandler updated = (EventHandler) Delegate.Combine(snapshot, value);
                     // The store happens only if doCmdAutoPanEvent still equals the snapshot; otherwise
                     // the loop retries with the newer list.
-                    handler = Interlocked.CompareExchange<EventHandler>(ref this.doCmdAutoPanEvent, handler3, handler2);
+                    current = Interlocked.CompareExchange<EventHandler>(ref this.doCmdAutoPanEvent, updated, snapshot);
                 }
-                while (handler != handler2);
+                while (current != snapshot);
             }
             remove
             {
-                EventHandler handler2;
-                EventHandler handler = this.doCmdAutoPanEvent;
+                EventHandler snapshot;
+                EventHandler current = this.doCmdAutoPanEvent;
                 do
                 {
-                    handler2 = handler;
+                    snapshot = current;
                     // Unsubscribing a handler that was never added leaves doCmdAutoPanEvent unchanged
                     // and is not an error.
-                    EventHandler handler3 = (EventHandler) Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange<EventHandler>(ref this.doCmdAutoPanEvent, handler3, handler2);
+                    EventHandler updated = (EventHandler) Delegate.Remove(snapshot, value);
+                    current = Interlocked.CompareExchange<EventHandler>(ref this.doCmdAutoPanEvent, updated, snapshot);
                 }
-                while (handler != handler2);
+                while (current != snapshot);
             }
         }
 
@@ -96,28 +96,28 @@ namespace AxGarraNo
         {
             add
             {
-                EventHandler handler2;
+                EventHandler snapshot;
                 // Same lock-free pattern, for field doEditSpotEvent.
-                EventHandler handler = this.doEditSpotEvent;
+                EventHandler current = this.doEditSpotEvent;
                 do
                 {
-                    handler2 = handler;
-                    EventHandler handler3 = (EventHandler) Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange<EventHandler>(ref this.doEditSpotEvent, handler3, handler2);
+                    snapshot = current;
+                    EventHandler updated = (EventHandler) Delegate.Combine(snapshot, value);
+                    current = Interlocked.CompareExchange<EventHandler>(ref this.doEditSpotEvent, updated, snapshot);
                 }
-                while (handler != handler2);
+                while (current != snapshot);
             }
             remove
             {
-                EventHandler handler2;
-                EventHandler handler = this.doEditSpotEvent;
+                EventHandler snapshot;
+                EventHandler current = this.doEditSpotEvent;
                 do
                 {
-                    handler2 = handler;
-                    EventHandler handler3 = (EventHandler) Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange<EventHandler>(ref this.doEditSpotEvent, handler3, handler2);
+                    snapshot = current;
+                    EventHandler updated = (EventHandler) Delegate.Remove(snapshot, value);
+                    current = Interlocked.CompareExchange<EventHandler>(ref this.doEditSpotEvent, updated, snapshot);
                 }
-                while (handler != handler2);
+                while (current != snapshot);
             }
         }
 
@@ -125,28 +125,28 @@ namespace AxGarraNo
         {
             add
             {
-                EventHandler handler2;
+                EventHandler snapshot;
                 // Same lock-free pattern, for field setModifiedFlagEvent.
-                EventHandler handler = this.setModifiedFlagEvent;
+                EventHandler current = this.setModifiedFlagEvent;
                 do
                 {
-                    handler2 = handler;
-                    EventHandler handler3 = (EventHandler) Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange<EventHandler>(ref this.setModifiedFlagEvent, handler3, handler2);
+                    snapshot = current;
+                    EventHandler updated = (EventHandler) Delegate.Combine(snapshot, value);
+                    current = Interlocked.CompareExchange<EventHandler>(ref this.setModifiedFlagEvent, updated, snapshot);
                 }
-                while (handler != handler2);
+                while (current != snapshot);
             }
             remove
             {
-                EventHandler handler2;
-                EventHandler handler = this.setModifiedFlagEvent;
+                EventHandler snapshot;
+                EventHandler current = this.setModifiedFlagEvent;
                 do
                 {
-                    handler2 = handler;
-                    EventHandler handler3 = (EventHandler) Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange<EventHandler>(ref this.setModifiedFlagEvent, handler3, handler2);
+                    snapshot = current;
+                    EventHandler updated = (EventHandler) Delegate.Remove(snapshot, value);
+                    current = Interlocked.CompareExchange<EventHandler>(ref this.setModifiedFlagEvent, updated, snapshot);
                 }
-                while (handler != handler2);
+                while (current != snapshot);
             }
         }
 
@@ -169,28 +169,28 @@ namespace AxGarraNo
         {
             add
             {
-                _DUCCHMIEvents_DoHitTestEventHandler handler2;
+                _DUCCHMIEvents_DoHitTestEventHandler snapshot;
                 // Same lock-free pattern, for the hit-test handler field doHitTest.
-                _DUCCHMIEvents_DoHitTestEventHandler handler = this.doHitTest;
+                _DUCCHMIEvents_DoHitTestEventHandler current = this.doHitTest;
                 do
                 {
-                    handler2 = handler;
-                    _DUCCHMIEvents_DoHitTestEventHandler handler3 = (_DUCCHMIEvents_DoHitTestEventHandler) Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoHitTestEventHandler>(ref this.doHitTest, handler3, handler2);
+                    snapshot = current;
+                    _DUCCHMIEvents_DoHitTestEventHandler updated = (_DUCCHMIEvents_DoHitTestEventHandler) Delegate.Combine(snapshot, value);
+                    current = Interlocked.CompareExchange<_DUCCHMIEvents_DoHitTestEventHandler>(ref this.doHitTest, updated, snapshot);
                 }
-                while (handler != handler2);
+                while (current != snapshot);
             }
             remove
             {
-                _DUCCHMIEvents_DoHitTestEventHandler handler2;
-                _DUCCHMIEvents_DoHitTestEventHandler handler = this.doHitTest;
+                _DUCCHMIEvents_DoHitTestEventHandler snapshot;
+                _DUCCHMIEvents_DoHitTestEventHandler current = this.doHitTest;
                 do
                 {
-                    handler2 = handler;
-                    _DUCCHMIEvents_DoHitTestEventHandler handler3 = (_DUCCHMIEvents_DoHitTestEventHandler) Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoHitTestEventHandler>(ref this.doHitTest, handler3, handler2);
+                    snapshot = current;
+                    _DUCCHMIEvents_DoHitTestEventHandler updated = (_DUCCHMIEvents_DoHitTestEventHandler) Delegate.Remove(snapshot, value);
+                    current = Interlocked.CompareExchange<_DUCCHMIEvents_DoHitTestEventHandler>(ref this.doHitTest, updated, snapshot);
                 }
-                while (handler != handler2);
+                while (current != snapshot);
             }
         }
 
@@ -198,28 +198,28 @@ namespace AxGarraNo
         {
             add
             {
-                _DUCCHMIEvents_DoHitTestPortEventHandler handler2;
+                _DUCCHMIEvents_DoHitTestPortEventHandler snapshot;
                 // Same lock-free pattern, for field doHitTestPort.
-                _DUCCHMIEvents_DoHitTestPortEventHandler handler = this.doHitTestPort;
+                _DUCCHMIEvents_DoHitTestPortEventHandler current = this.doHitTestPort;
                 do
                 {
-                    handler2 = handler;
-                    _DUCCHMIEvents_DoHitTestPortEventHandler handler3 = (_DUCCHMIEvents_DoHitTestPortEventHandler) Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoHitTestPortEventHandler>(ref this.doHitTestPort, handler3, handler2);
+                    snapshot = current;
+                    _DUCCHMIEvents_DoHitTestPortEventHandler updated = (_DUCCHMIEvents_DoHitTestPortEventHandler) Delegate.Combine(snapshot, value);
+                    current = Interlocked.CompareExchange<_DUCCHMIEvents_DoHitTestPortEventHandler>(ref this.doHitTestPort, updated, snapshot);
                 }
-                while (handler != handler2);
+                while (current != snapshot);
             }
             remove
             {
-                _DUCCHMIEvents_DoHitTestPortEventHandler handler2;
-                _DUCCHMIEvents_DoHitTestPortEventHandler handler = this.doHitTestPort;
+                _DUCCHMIEvents_DoHitTestPortEventHandler snapshot;
+                _DUCCHMIEvents_DoHitTestPortEventHandler current = this.doHitTestPort;
                 do
                 {
-                    handler2 = handler;
-                    _DUCCHMIEvents_DoHitTestPortEventHandler handler3 = (_DUCCHMIEvents_DoHitTestPortEventHandler) Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoHitTestPortEventHandler>(ref this.doHitTestPort, handler3, handler2);
+                    snapshot = current;
+                    _DUCCHMIEvents_DoHitTestPortEventHandler updated = (_DUCCHMIEvents_DoHitTestPortEventHandler) Delegate.Remove(snapshot, value);
+                    current = Interlocked.CompareExchange<_DUCCHMIEvents_DoHitTestPortEventHandler>(ref this.doHitTestPort, updated, snapshot);
                 }
-                while (handler != handler2);
+                while (current != snapshot);
             }
         }
 
@@ -227,28 +227,28 @@ namespace AxGarraNo
         {
             add
             {
-                EventHandler handler2;
+                EventHandler snapshot;
                 // Same lock-free pattern, for field doOnPrepareDC.
-                EventHandler handler = this.doOnPrepareDC;
+                EventHandler current = this.doOnPrepareDC;
                 do
                 {
-                    handler2 = handler;
-                    EventHandler handler3 = (EventHandler) Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange<EventHandler>(ref this.doOnPrepareDC, handler3, handler2);
+                    snapshot = current;
+                    EventHandler updated = (EventHandler) Delegate.Combine(snapshot, value);
+                    current = Interlocked.CompareExchange<EventHandler>(ref this.doOnPrepareDC, updated, snapshot);
                 }
-                while (handler != handler2);
+                while (current != snapshot);
             }
             remove
             {
-                EventHandler handler2;
-                EventHandler handler = this.doOnPrepareDC;
+                EventHandler snapshot;
+                EventHandler current = this.doOnPrepareDC;
                 do
                 {
-                    handler2 = handler;
-                    EventHandler handler3 = (EventHandler) Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange<EventHandler>(ref this.doOnPrepareDC, handler3, handler2);
+                    snapshot = current;
+                    EventHandler updated = (EventHandler) Delegate.Remove(snapshot, value);
+                    current = Interlocked.CompareExchange<EventHandler>(ref this.doOnPrepareDC, updated, snapshot);
                 }
-                while (handler != handler2);
+                while (current != snapshot);
             }
         }
 
@@ -256,28 +256,28 @@ namespace AxGarraNo
         {
             add
             {
-                _DUCCHMIEvents_DoLButtonDownEventHandler handler2;
+                _DUCCHMIEvents_DoLButtonDownEventHandler snapshot;
                 // Same lock-free pattern, for the left-button-down handler field doLButtonDown.
-                _DUCCHMIEvents_DoLButtonDownEventHandler handler = this.doLButtonDown;
+                _DUCCHMIEvents_DoLButtonDownEventHandler current = this.doLButtonDown;
                 do
                 {
-                    handler2 = handler;
-                    _DUCCHMIEvents_DoLButtonDownEventHandler handler3 = (_DUCCHMIEvents_DoLButtonDownEventHandler) Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoLButtonDownEventHandler>(ref this.doLButtonDown, handler3, handler2);
+                    snapshot = current;
+                    _DUCCHMIEvents_DoLButtonDownEventHandler updated = (_DUCCHMIEvents_DoLButtonDownEventHandler) Delegate.Combine(snapshot, value);
+                    current = Interlocked.CompareExchange<_DUCCHMIEvents_DoLButtonDownEventHandler>(ref this.doLButtonDown, updated, snapshot);
                 }
-                while (handler != handler2);
+                while (current != snapshot);
             }
             remove
             {
-                _DUCCHMIEvents_DoLButtonDownEventHandler handler2;
-                _DUCCHMIEvents_DoLButtonDownEventHandler handler = this.doLButtonDown;
+                _DUCCHMIEvents_DoLButtonDownEventHandler snapshot;
+                _DUCCHMIEvents_DoLButtonDownEventHandler current = this.doLButtonDown;
                 do
                 {
-                    handler2 = handler;
-                    _DUCCHMIEvents_DoLButtonDownEventHandler handler3 = (_DUCCHMIEvents_DoLButtonDownEventHandler) Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoLButtonDownEventHandler>(ref this.doLButtonDown, handler3, handler2);
+                    snapshot = current;
+                    _DUCCHMIEvents_DoLButtonDownEventHandler updated = (_DUCCHMIEvents_DoLButtonDownEventHandler) Delegate.Remove(snapshot, value);
+                    current = Interlocked.CompareExchange<_DUCCHMIEvents_DoLButtonDownEventHandler>(ref this.doLButtonDown, updated, snapshot);
                 }
-                while (handler != handler2);
+                while (current != snapshot);
             }
         }
 
@@ -285,28 +285,28 @@ namespace AxGarraNo
         {
             add
             {
-                _DUCCHMIEvents_DoLButtonUpEventHandler handler2;
+                _DUCCHMIEvents_DoLButtonUpEventHandler snapshot;
                 // Same lock-free pattern, for field doLButtonUp.
-                _DUCCHMIEvents_DoLButtonUpEventHandler handler = this.doLButtonUp;
+                _DUCCHMIEvents_DoLButtonUpEventHandler current = this.doLButtonUp;
                 do
                 {
-                    handler2 = handler;
-                    _DUCCHMIEvents_DoLButtonUpEventHandler handler3 = (_DUCCHMIEvents_DoLButtonUpEventHandler) Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoLButtonUpEventHandler>(ref this.doLButtonUp, handler3, handler2);
+                    snapshot = current;
+                    _DUCCHMIEvents_DoLButtonUpEventHandler updated = (_DUCCHMIEvents_DoLButtonUpEventHandler) Delegate.Combine(snapshot, value);
+                    current = Interlocked.CompareExchange<_DUCCHMIEvents_DoLButtonUpEventHandler>(ref this.doLButtonUp, updated, snapshot);
                 }
-                while (handler != handler2);
+                while (current != snapshot);
             }
             remove
             {
-                _DUCCHMIEvents_DoLButtonUpEventHandler handler2;
-                _DUCCHMIEvents_DoLButtonUpEventHandler handler = this.doLButtonUp;
+                _DUCCHMIEvents_DoLButtonUpEventHandler snapshot;
+                _DUCCHMIEvents_DoLButtonUpEventHandler current = this.doLButtonUp;
                 do
                 {
-                    handler2 = handler;
-                    _DUCCHMIEvents_DoLButtonUpEventHandler handler3 = (_DUCCHMIEvents_DoLButtonUpEventHandler) Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoLButtonUpEventHandler>(ref this.doLButtonUp, handler3, handler2);
+                    snapshot = current;
+                    _DUCCHMIEvents_DoLButtonUpEventHandler updated = (_DUCCHMIEvents_DoLButtonUpEventHandler) Delegate.Remove(snapshot, value);
+                    current = Interlocked.CompareExchange<_DUCCHMIEvents_DoLButtonUpEventHandler>(ref this.doLButtonUp, updated, snapshot);
                 }
-                while (handler != handler2);
+                while (current != snapshot);
             }
         }
 
@@ -314,28 +314,28 @@ namespace AxGarraNo
         {
             add
             {
-                _DUCCHMIEvents_DoLButtonDblClkEventHandler handler2;
+                _DUCCHMIEvents_DoLButtonDblClkEventHandler snapshot;
                 // Same lock-free pattern, for field doLButtonDblClk.
-                _DUCCHMIEvents_DoLButtonDblClkEventHandler handler = this.doLButtonDblClk;
+                _DUCCHMIEvents_DoLButtonDblClkEventHandler current = this.doLButtonDblClk;
                 do
                 {
-                    handler2 = handler;
-                    _DUCCHMIEvents_DoLButtonDblClkEventHandler handler3 = (_DUCCHMIEvents_DoLButtonDblClkEventHandler) Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoLButtonDblClkEventHandler>(ref this.doLButtonDblClk, handler3, handler2);
+                    snapshot = current;
+                    _DUCCHMIEvents_DoLButtonDblClkEventHandler updated = (_DUCCHMIEvents_DoLButtonDblClkEventHandler) Delegate.Combine(snapshot, value);
+                    current = Interlocked.CompareExchange<_DUCCHMIEvents_DoLButtonDblClkEventHandler>(ref this.doLButtonDblClk, updated, snapshot);
                 }
-                while (handler != handler2);
+                while (current != snapshot);
             }
             remove
             {
-                _DUCCHMIEvents_DoLButtonDblClkEventHandler handler2;
-                _DUCCHMIEvents_DoLButtonDblClkEventHandler handler = this.doLButtonDblClk;
+                _DUCCHMIEvents_DoLButtonDblClkEventHandler snapshot;
+                _DUCCHMIEvents_DoLButtonDblClkEventHandler current = this.doLButtonDblClk;
                 do
                 {
-                    handler2 = handler;
-                    _DUCCHMIEvents_DoLButtonDblClkEventHandler handler3 = (_DUCCHMIEvents_DoLButtonDblClkEventHandler) Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoLButtonDblClkEventHandler>(ref this.doLButtonDblClk, handler3, handler2);
+                    snapshot = current;
+                    _DUCCHMIEvents_DoLButtonDblClkEventHandler updated = (_DUCCHMIEvents_DoLButtonDblClkEventHandler) Delegate.Remove(snapshot, value);
+                    current = Interlocked.CompareExchange<_DUCCHMIEvents_DoLButtonDblClkEventHandler>(ref this.doLButtonDblClk, updated, snapshot);
                 }
-                while (handler != handler2);
+                while (current != snapshot);
             }
         }
 
@@ -343,29 +343,29 @@ namespace AxGarraNo
         {
             add
             {
-                _DUCCHMIEvents_DoMouseMoveEventHandler handler2;
+                _DUCCHMIEvents_DoMouseMoveEventHandler snapshot;
                 // Same lock-free pattern, for field doMouseMove. Mouse-move handlers may be added and
                 // removed often, and the retry loop keeps those updates from losing each other.
-                _DUCCHMIEvents_DoMouseMoveEventHandler handler = this.doMouseMove;
+                _DUCCHMIEvents_DoMouseMoveEventHandler current = this.doMouseMove;
                 do
                 {
-                    handler2 = handler;
-                    _DUCCHMIEvents_DoMouseMoveEventHandler handler3 = (_DUCCHMIEvents_DoMouseMoveEventHandler) Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoMouseMoveEventHandler>(ref this.doMouseMove, handler3, handler2);
+                    snapshot = current;
+                    _DUCCHMIEvents_DoMouseMoveEventHandler updated = (_DUCCHMIEvents_DoMouseMoveEventHandler) Delegate.Combine(snapshot, value);
+                    current = Interlocked.CompareExchange<_DUCCHMIEvents_DoMouseMoveEventHandler>(ref this.doMouseMove, updated, snapshot);
                 }
-                while (handler != handler2);
+                while (current != snapshot);
             }
             remove
             {
-                _DUCCHMIEvents_DoMouseMoveEventHandler handler2;
-                _DUCCHMIEvents_DoMouseMoveEventHandler handler = this.doMouseMove;
+                _DUCCHMIEvents_DoMouseMoveEventHandler snapshot;
+                _DUCCHMIEvents_DoMouseMoveEventHandler current = this.doMouseMove;
                 do
                 {
-                    handler2 = handler;
-                    _DUCCHMIEvents_DoMouseMoveEventHandler handler3 = (_DUCCHMIEvents_DoMouseMoveEventHandler) Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoMouseMoveEventHandler>(ref this.doMouseMove, handler3, handler2);
+                    snapshot = current;
+                    _DUCCHMIEvents_DoMouseMoveEventHandler updated = (_DUCCHMIEvents_DoMouseMoveEventHandler) Delegate.Remove(snapshot, value);
+                    current = Interlocked.CompareExchange<_DUCCHMIEvents_DoMouseMoveEventHandler>(ref this.doMouseMove, updated, snapshot);
                 }
-                while (handler != handler2);
+                while (current != snapshot);
             }
         }
 
@@ -373,28 +373,28 @@ namespace AxGarraNo
         {
             add
             {
-                _DUCCHMIEvents_DoRButtonDblClkEventHandler handler2;
+                _DUCCHMIEvents_DoRButtonDblClkEventHandler snapshot;
                 // Same lock-free pattern, for field doRButtonDblClk.
-                _DUCCHMIEvents_DoRButtonDblClkEventHandler handler = this.doRButtonDblClk;
+                _DUCCHMIEvents_DoRButtonDblClkEventHandler current = this.doRButtonDblClk;
                 do
                 {
-                    handler2 = handler;
-                    _DUCCHMIEvents_DoRButtonDblClkEventHandler handler3 = (_DUCCHMIEvents_DoRButtonDblClkEventHandler) Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoRButtonDblClkEventHandler>(ref this.doRButtonDblClk, handler3, handler2);
+                    snapshot = current;
+                    _DUCCHMIEvents_DoRButtonDblClkEventHandler updated = (_DUCCHMIEvents_DoRButtonDblClkEventHandler) Delegate.Combine(snapshot, value);
+                    current = Interlocked.CompareExchange<_DUCCHMIEvents_DoRButtonDblClkEventHandler>(ref this.doRButtonDblClk, updated, snapshot);
                 }
-                while (handler != handler2);
+                while (current != snapshot);
             }
             remove
             {
-                _DUCCHMIEvents_DoRButtonDblClkEventHandler handler2;
-                _DUCCHMIEvents_DoRButtonDblClkEventHandler handler = this.doRButtonDblClk;
+                _DUCCHMIEvents_DoRButtonDblClkEventHandler snapshot;
+                _DUCCHMIEvents_DoRButtonDblClkEventHandler current = this.doRButtonDblClk;
                 do
                 {
-                    handler2 = handler;
-                    _DUCCHMIEvents_DoRButtonDblClkEventHandler handler3 = (_DUCCHMIEvents_DoRButtonDblClkEventHandler) Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoRButtonDblClkEventHandler>(ref this.doRButtonDblClk, handler3, handler2);
+                    snapshot = current;
+                    _DUCCHMIEvents_DoRButtonDblClkEventHandler updated = (_DUCCHMIEvents_DoRButtonDblClkEventHandler) Delegate.Remove(snapshot, value);
+                    current = Interlocked.CompareExchange<_DUCCHMIEvents_DoRButtonDblClkEventHandler>(ref this.doRButtonDblClk, updated, snapshot);
                 }
-                while (handler != handler2);
+                while (current != snapshot);
             }
         }
 
@@ -402,28 +402,28 @@ namespace AxGarraNo
         {
             add
             {
-                _DUCCHMIEvents_DoRButtonDownEventHandler handler2;
+                _DUCCHMIEvents_DoRButtonDownEventHandler snapshot;
                 // Same lock-free pattern, for field doRButtonDown.
-                _DUCCHMIEvents_DoRButtonDownEventHandler handler = this.doRButtonDown;
+                _DUCCHMIEvents_DoRButtonDownEventHandler current = this.doRButtonDown;
                 do
                 {
-                    handler2 = handler;
-                    _DUCCHMIEvents_DoRButtonDownEventHandler handler3 = (_DUCCHMIEvents_DoRButtonDownEventHandler) Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoRButtonDownEventHandler>(ref this.doRButtonDown, handler3, handler2);
+                    snapshot = current;
+                    _DUCCHMIEvents_DoRButtonDownEventHandler updated = (_DUCCHMIEvents_DoRButtonDownEventHandler) Delegate.Combine(snapshot, value);
+                    current = Interlocked.CompareExchange<_DUCCHMIEvents_DoRButtonDownEventHandler>(ref this.doRButtonDown, updated, snapshot);
                 }
-                while (handler != handler2);
+                while (current != snapshot);
             }
             remove
             {
-                _DUCCHMIEvents_DoRButtonDownEventHandler handler2;
-                _DUCCHMIEvents_DoRButtonDownEventHandler handler = this.doRButtonDown;
+                _DUCCHMIEvents_DoRButtonDownEventHandler snapshot;
+                _DUCCHMIEvents_DoRButtonDownEventHandler current = this.doRButtonDown;
                 do
                 {
-                    handler2 = handler;
-                    _DUCCHMIEvents_DoRButtonDownEventHandler handler3 = (_DUCCHMIEvents_DoRButtonDownEventHandler) Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoRButtonDownEventHandler>(ref this.doRButtonDown, handler3, handler2);
+                    snapshot = current;
+                    _DUCCHMIEvents_DoRButtonDownEventHandler updated = (_DUCCHMIEvents_DoRButtonDownEventHandler) Delegate.Remove(snapshot, value);
+                    current = Interlocked.CompareExchange<_DUCCHMIEvents_DoRButtonDownEventHandler>(ref this.doRButtonDown, updated, snapshot);
                 }
-                while (handler != handler2);
+                while (current != snapshot);
             }
         }
 
@@ -431,28 +431,28 @@ namespace AxGarraNo
         {
             add
             {
-                _DUCCHMIEvents_DoRButtonUpEventHandler handler2;
+                _DUCCHMIEvents_DoRButtonUpEventHandler snapshot;
                 // Same lock-free pattern, for field doRButtonUp.
-                _DUCCHMIEvents_DoRButtonUpEventHandler handler = this.doRButtonUp;
+                _DUCCHMIEvents_DoRButtonUpEventHandler current = this.doRButtonUp;
                 do
                 {
-                    handler2 = handler;
-                    _DUCCHMIEvents_DoRButtonUpEventHandler handler3 = (_DUCCHMIEvents_DoRButtonUpEventHandler) Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoRButtonUpEventHandler>(ref this.doRButtonUp, handler3, handler2);
+                    snapshot = current;
+                    _DUCCHMIEvents_DoRButtonUpEventHandler updated = (_DUCCHMIEvents_DoRButtonUpEventHandler) Delegate.Combine(snapshot, value);
+                    current = Interlocked.CompareExchange<_DUCCHMIEvents_DoRButtonUpEventHandler>(ref this.doRButtonUp, updated, snapshot);
                 }
-                while (handler != handler2);
+                while (current != snapshot);
             }
             remove
             {
-                _DUCCHMIEvents_DoRButtonUpEventHandler handler2;
-                _DUCCHMIEvents_DoRButtonUpEventHandler handler = this.doRButtonUp;
+                _DUCCHMIEvents_DoRButtonUpEventHandler snapshot;
+                _DUCCHMIEvents_DoRButtonUpEventHandler current = this.doRButtonUp;
                 do
                 {
-                    handler2 = handler;
-                    _DUCCHMIEvents_DoRButtonUpEventHandler handler3 = (_DUCCHMIEvents_DoRButtonUpEventHandler) Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoRButtonUpEventHandler>(ref this.doRButtonUp, handler3, handler2);
+                    snapshot = current;
+                    _DUCCHMIEvents_DoRButtonUpEventHandler updated = (_DUCCHMIEvents_DoRButtonUpEventHandler) Delegate.Remove(snapshot, value);
+                    current = Interlocked.CompareExchange<_DUCCHMIEvents_DoRButtonUpEventHandler>(ref this.doRButtonUp, updated, snapshot);
                 }
-                while (handler != handler2);
+                while (current != snapshot);
             }
         }
 
@@ -460,28 +460,28 @@ namespace AxGarraNo
         {
             add
             {
-                _DUCCHMIEvents_DoSizeEventHandler handler2;
+                _DUCCHMIEvents_DoSizeEventHandler snapshot;
                 // Same lock-free pattern, for field doSize.
-                _DUCCHMIEvents_DoSizeEventHandler handler = this.doSize;
+                _DUCCHMIEvents_DoSizeEventHandler current = this.doSize;
                 do
                 {
-                    handler2 = handler;
-                    _DUCCHMIEvents_DoSizeEventHandler handler3 = (_DUCCHMIEvents_DoSizeEventHandler) Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoSizeEventHandler>(ref this.doSize, handler3, handler2);
+                    snapshot = current;
+                    _DUCCHMIEvents_DoSizeEventHandler updated = (_DUCCHMIEvents_DoSizeEventHandler) Delegate.Combine(snapshot, value);
+                    current = Interlocked.CompareExchange<_DUCCHMIEvents_DoSizeEventHandler>(ref this.doSize, updated, snapshot);
                 }
-                while (handler != handler2);
+                while (current != snapshot);
             }
             remove
             {
-                _DUCCHMIEvents_DoSizeEventHandler handler2;
-                _DUCCHMIEvents_DoSizeEventHandler handler = this.doSize;
+                _DUCCHMIEvents_DoSizeEventHandler snapshot;
+                _DUCCHMIEvents_DoSizeEventHandler current = this.doSize;
                 do
                 {
-                    handler2 = handler;
-                    _DUCCHMIEvents_DoSizeEventHandler handler3 = (_DUCCHMIEvents_DoSizeEventHandler) Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoSizeEventHandler>(ref this.doSize, handler3, handler2);
+                    snapshot = current;
+                    _DUCCHMIEvents_DoSizeEventHandler updated = (_DUCCHMIEvents_DoSizeEventHandler) Delegate.Remove(snapshot, value);
+                    current = Interlocked.CompareExchange<_DUCCHMIEvents_DoSizeEventHandler>(ref this.doSize, updated, snapshot);
                 }
-                while (handler != handler2);
+                while (current != snapshot);
             }
         }
 
@@ -489,28 +489,28 @@ namespace AxGarraNo
         {
             add
             {
-                _DUCCHMIEvents_DoContextMenuEventHandler handler2;
+                _DUCCHMIEvents_DoContextMenuEventHandler snapshot;
                 // Same lock-free pattern, for field doContextMenu.
-                _DUCCHMIEvents_DoContextMenuEventHandler handler = this.doContextMenu;
+                _DUCCHMIEvents_DoContextMenuEventHandler current = this.doContextMenu;
                 do
                 {
-                    handler2 = handler;
-                    _DUCCHMIEvents_DoContextMenuEventHandler handler3 = (_DUCCHMIEvents_DoContextMenuEventHandler) Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoContextMenuEventHandler>(ref this.doContextMenu, handler3, handler2);
+                    snapshot = current;
+                    _DUCCHMIEvents_DoContextMenuEventHandler updated = (_DUCCHMIEvents_DoContextMenuEventHandler) Delegate.Combine(snapshot, value);
+                    current = Interlocked.CompareExchange<_DUCCHMIEvents_DoContextMenuEventHandler>(ref this.doContextMenu, updated, snapshot);
                 }
-                while (handler != handler2);
+                while (current != snapshot);
             }
             remove
             {
-                _DUCCHMIEvents_DoContextMenuEventHandler handler2;
-                _DUCCHMIEvents_DoContextMenuEventHandler handler = this.doContextMenu;
+                _DUCCHMIEvents_DoContextMenuEventHandler snapshot;
+                _DUCCHMIEvents_DoContextMenuEventHandler current = this.doContextMenu;
                 do
                 {
-                    handler2 = handler;
-                    _DUCCHMIEvents_DoContextMenuEventHandler handler3 = (_DUCCHMIEvents_DoContextMenuEventHandler) Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoContextMenuEventHandler>(ref this.doContextMenu, handler3, handler2);
+                    snapshot = current;
+                    _DUCCHMIEvents_DoContextMenuEventHandler updated = (_DUCCHMIEvents_DoContextMenuEventHandler) Delegate.Remove(snapshot, value);
+                    current = Interlocked.CompareExchange<_DUCCHMIEvents_DoContextMenuEventHandler>(ref this.doContextMenu, updated, snapshot);
                 }
-                while (handler != handler2);
+                while (current != snapshot);
             }
         }
 
@@ -518,28 +518,28 @@ namespace AxGarraNo
         {
             add
             {
-                EventHandler handler2;
+                EventHandler snapshot;
                 // Same lock-free pattern, for field doDrawTableEvent.
-                EventHandler handler = this.doDrawTableEvent;
+                EventHandler current = this.doDrawTableEvent;
                 do
                 {
-                    handler2 = handler;
-                    EventHandler handler3 = (EventHandler) Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange<EventHandler>(ref this.doDrawTableEvent, handler3, handler2);
+                    snapshot = current;
+                    EventHandler updated = (EventHandler) Delegate.Combine(snapshot, value);
+                    current = Interlocked.CompareExchange<EventHandler>(ref this.doDrawTableEvent, updated, snapshot);
                 }
-                while (handler != handler2);
+                while (current != snapshot);
             }
             remove
             {
-                EventHandler handler2;
-                EventHandler handler = this.doDrawTableEvent;
+                EventHandler snapshot;
+                EventHandler current = this.doDrawTableEvent;
                 do
                 {
-                    handler2 = handler;
-                    EventHandler handler3 = (EventHandler) Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange<EventHandler>(ref this.doDrawTableEvent, handler3, handler2);
+                    snapshot = current;
+                    EventHandler updated = (EventHandler) Delegate.Remove(snapshot, value);
+                    current = Interlocked.CompareExchange<EventHandler>(ref this.doDrawTableEvent, updated, snapshot);
                 }
-                while (handler != handler2);
+                while (current != snapshot);
             }
         }
 
@@ -547,28 +547,28 @@ namespace AxGarraNo
         {
             add
             {
-                _DUCCHMIEvents_OnContextClickBackgroundEventHandler handler2;
+                _DUCCHMIEvents_OnContextClickBackgroundEventHandler snapshot;
                 // Same lock-free pattern, for field onContextClickBackground.
-                _DUCCHMIEvents_OnContextClickBackgroundEventHandler handler = this.onContextClickBackground;
+                _DUCCHMIEvents_OnContextClickBackgroundEventHandler current = this.onContextClickBackground;
                 do
                 {
-                    handler2 = handler;
-                    _DUCCHMIEvents_OnContextClickBackgroundEventHandler handler3 = (_DUCCHMIEvents_OnContextClickBackgroundEventHandler) Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_OnContextClickBackgroundEventHandler>(ref this.onContextClickBackground, handler3, handler2);
+                    snapshot = current;
+                    _DUCCHMIEvents_OnContextClickBackgroundEventHandler updated = (_DUCCHMIEvents_OnContextClickBackgroundEventHandler) Delegate.Combine(snapshot, value);
+                    current = Interlocked.CompareExchange<_DUCCHMIEvents_OnContextClickBackgroundEventHandler>(ref this.onContextClickBackground, updated, snapshot);
                 }
-                while (handler != handler2);
+                while (current != snapshot);
             }
             remove
             {
-                _DUCCHMIEvents_OnContextClickBackgroundEventHandler handler2;
-                _DUCCHMIEvents_OnContextClickBackgroundEventHandler handler = this.onContextClickBackground;
+                _DUCCHMIEvents_OnContextClickBackgroundEventHandler snapshot;
+                _DUCCHMIEvents_OnContextClickBackgroundEventHandler current = this.onContextClickBackground;
                 do
                 {
-                    handler2 = handler;
-                    _DUCCHMIEvents_OnContextClickBackgroundEventHandler handler3 = (_DUCCHMIEvents_OnContextClickBackgroundEventHandler) Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_OnContextClickBackgroundEventHandler>(ref this.onContextClickBackground, handler3, handler2);
+                    snapshot = current;
+                    _DUCCHMIEvents_OnContextClickBackgroundEventHandler updated = (_DUCCHMIEvents_OnContextClickBackgroundEventHandler) Delegate.Remove(snapshot, value);
+                    current = Interlocked.CompareExchange<_DUCCHMIEvents_OnContextClickBackgroundEventHandler>(ref this.onContextClickBackground, updated, snapshot);
                 }
-                while (handler != handler2);
+                while (current != snapshot);
             }
         }
 
@@ -576,28 +576,28 @@ namespace AxGarraNo
         {
             add
             {
-                _DUCCHMIEvents_OnContextClickLinkEventHandler handler2;
+                _DUCCHMIEvents_OnContextClickLinkEventHandler snapshot;
                 // Same lock-free pattern, for field onContextClickLink.
-                _DUCCHMIEvents_OnContextClickLinkEventHandler handler = this.onContextClickLink;
+                _DUCCHMIEvents_OnContextClickLinkEventHandler current = this.onContextClickLink;
                 do
                 {
-                    handler2 = handler;
-                    _DUCCHMIEvents_OnContextClickLinkEventHandler handler3 = (_DUCCHMIEvents_OnContextClickLinkEventHandler) Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_OnContextClickLinkEventHandler>(ref this.onContextClickLink, handler3, handler2);
+                    snapshot = current;
+                    _DUCCHMIEvents_OnContextClickLinkEventHandler updated = (_DUCCHMIEvents_OnContextClickLinkEventHandler) Delegate.Combine(snapshot, value);
+                    current = Interlocked.CompareExchange<_DUCCHMIEvents_OnContextClickLinkEventHandler>(ref this.onContextClickLink, updated, snapshot);
                 }
-                while (handler != handler2);
+                while (current != snapshot);
             }
             remove
             {
-                _DUCCHMIEvents_OnContextClickLinkEventHandler handler2;
-                _DUCCHMIEvents_OnContextClickLinkEventHandler handler = this.onContextClickLink;
+                _DUCCHMIEvents_OnContextClickLinkEventHandler snapshot;
+                _DUCCHMIEvents_OnContextClickLinkEventHandler current = this.onContextClickLink;
                 do
                 {
-                    handler2 = handler;
-                    _DUCCHMIEvents_OnContextClickLinkEventHandler handler3 = (_DUCCHMIEvents_OnContextClickLinkEventHandler) Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_OnContextClickLinkEventHandler>(ref this.onContextClickLink, handler3, handler2);
+                    snapshot = current;
+                    _DUCCHMIEvents_OnContextClickLinkEventHandler updated = (_DUCCHMIEvents_OnContextClickLinkEventHandler) Delegate.Remove(snapshot, value);
+                    current = Interlocked.CompareExchange<_DUCCHMIEvents_OnContextClickLinkEventHandler>(ref this.onContextClickLink, updated, snapshot);
                 }
-                while (handler != handler2);
+                while (current != snapshot);
             }
         }
 
@@ -605,28 +605,28 @@ namespace AxGarraNo
         {
             add
             {
-                _DUCCHMIEvents_OnContextClickShapeEventHandler handler2;
+                _DUCCHMIEvents_OnContextClickShapeEventHandler snapshot;
                 // Same lock-free pattern, for field onContextClickShape.
-                _DUCCHMIEvents_OnContextClickShapeEventHandler handler = this.onContextClickShape;
+                _DUCCHMIEvents_OnContextClickShapeEventHandler current = this.onContextClickShape;
                 do
                 {
-                    handler2 = handler;
-                    _DUCCHMIEvents_OnContextClickShapeEventHandler handler3 = (_DUCCHMIEvents_OnContextClickShapeEventHandler) Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_OnContextClickShapeEventHandler>(ref this.onContextClickShape, handler3, handler2);
+                    snapshot = current;
+                    _DUCCHMIEvents_OnContextClickShapeEventHandler updated = (_DUCCHMIEvents_OnContextClickShapeEventHandler) Delegate.Combine(snapshot, value);
+                    current = Interlocked.CompareExchange<_DUCCHMIEvents_OnContextClickShapeEventHandler>(ref this.onContextClickShape, updated, snapshot);
                 }
-                while (handler != handler2);
+                while (current != snapshot);
             }
             remove
             {
-                _DUCCHMIEvents_OnContextClickShapeEventHandler handler2;
-                _DUCCHMIEvents_OnContextClickShapeEventHandler handler = this.onContextClickShape;
+                _DUCCHMIEvents_OnContextClickShapeEventHandler snapshot;
+                _DUCCHMIEvents_OnContextClickShapeEventHandler current = this.onContextClickShape;
                 do
                 {
-                    handler2 = handler;
-                    _DUCCHMIEvents_OnContextClickShapeEventHandler handler3 = (_DUCCHMIEvents_OnContextClickShapeEventHandler) Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_OnContextClickShapeEventHandler>(ref this.onContextClickShape, handler3, handler2);
+                    snapshot = current;
+                    _DUCCHMIEvents_OnContextClickShapeEventHandler updated = (_DUCCHMIEvents_OnContextClickShapeEventHandler) Delegate.Remove(snapshot, value);
+                    current = Interlocked.CompareExchange<_DUCCHMIEvents_OnContextClickShapeEventHandler>(ref this.onContextClickShape, updated, snapshot);
                 }
-                while (handler != handler2);
+                while (current != snapshot);
             }
         }
 
@@ -662,28 +662,28 @@ namespace AxGarraNo
         {
             add
             {
-                _DUCCHMIEvents_DoInitShowLabelEventHandler handler2;
+                _DUCCHMIEvents_DoInitShowLabelEventHandler snapshot;
                 // Same lock-free pattern, for field doInitShowLabel.
-                _DUCCHMIEvents_DoInitShowLabelEventHandler handler = this.doInitShowLabel;
+                _DUCCHMIEvents_DoInitShowLabelEventHandler current = this.doInitShowLabel;
                 do
                 {
-                    handler2 = handler;
-                    _DUCCHMIEvents_DoInitShowLabelEventHandler handler3 = (_DUCCHMIEvents_DoInitShowLabelEventHandler) Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoInitShowLabelEventHandler>(ref this.doInitShowLabel, handler3, handler2);
+                    snapshot = current;
+                    _DUCCHMIEvents_DoInitShowLabelEventHandler updated = (_DUCCHMIEvents_DoInitShowLabelEventHandler) Delegate.Combine(snapshot, value);
+                    current = Interlocked.CompareExchange<_DUCCHMIEvents_DoInitShowLabelEventHandler>(ref this.doInitShowLabel, updated, snapshot);
                 }
-                while (handler != handler2);
+                while (current != snapshot);
             }
             remove
             {
-                _DUCCHMIEvents_DoInitShowLabelEventHandler handler2;
-                _DUCCHMIEvents_DoInitShowLabelEventHandler handler = this.doInitShowLabel;
+                _DUCCHMIEvents_DoInitShowLabelEventHandler snapshot;
+                _DUCCHMIEvents_DoInitShowLabelEventHandler current = this.doInitShowLabel;
                 do
                 {
-                    handler2 = handler;
-                    _DUCCHMIEvents_DoInitShowLabelEventHandler handler3 = (_DUCCHMIEvents_DoInitShowLabelEventHandler) Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoInitShowLabelEventHandler>(ref this.doInitShowLabel, handler3, handler2);
+                    snapshot = current;
+                    _DUCCHMIEvents_DoInitShowLabelEventHandler updated = (_DUCCHMIEvents_DoInitShowLabelEventHandler) Delegate.Remove(snapshot, value);
+                    current = Interlocked.CompareExchange<_DUCCHMIEvents_DoInitShowLabelEventHandler>(ref this.doInitShowLabel, updated, snapshot);
                 }
-                while (handler != handler2);
+                while (current != snapshot);
             }
         }
 
@@ -691,28 +691,28 @@ namespace AxGarraNo
         {
             add
             {
-                _DUCCHMIEvents_DoubleClickOnShapeEventHandler handler2;
+                _DUCCHMIEvents_DoubleClickOnShapeEventHandler snapshot;
                 // Same lock-free pattern, for field doubleClickOnShape.
-                _DUCCHMIEvents_DoubleClickOnShapeEventHandler handler = this.doubleClickOnShape;
+                _DUCCHMIEvents_DoubleClickOnShapeEventHandler current = this.doubleClickOnShape;
                 do
                 {
-                    handler2 = handler;
-                    _DUCCHMIEvents_DoubleClickOnShapeEventHandler handler3 = (_DUCCHMIEvents_DoubleClickOnShapeEventHandler) Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoubleClickOnShapeEventHandler>(ref this.doubleClickOnShape, handler3, handler2);
+                    snapshot = current;
+                    _DUCCHMIEvents_DoubleClickOnShapeEventHandler updated = (_DUCCHMIEvents_DoubleClickOnShapeEventHandler) Delegate.Combine(snapshot, value);
+                    current = Interlocked.CompareExchange<_DUCCHMIEvents_DoubleClickOnShapeEventHandler>(ref this.doubleClickOnShape, updated, snapshot);
                 }
-                while (handler != handler2);
+                while (current != snapshot);
             }
             remove
             {
-                _DUCCHMIEvents_DoubleClickOnShapeEventHandler handler2;
-                _DUCCHMIEvents_DoubleClickOnShapeEventHandler handler = this.doubleClickOnShape;
+                _DUCCHMIEvents_DoubleClickOnShapeEventHandler snapshot;
+                _DUCCHMIEvents_DoubleClickOnShapeEventHandler current = this.doubleClickOnShape;
                 do
                 {
-                    handler2 = handler;
-                    _DUCCHMIEvents_DoubleClickOnShapeEventHandler handler3 = (_DUCCHMIEvents_DoubleClickOnShapeEventHandler) Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_DoubleClickOnShapeEventHandler>(ref this.doubleClickOnShape, handler3, handler2);
+                    snapshot = current;
+                    _DUCCHMIEvents_DoubleClickOnShapeEventHandler updated = (_DUCCHMIEvents_DoubleClickOnShapeEventHandler) Delegate.Remove(snapshot, value);
+                    current = Interlocked.CompareExchange<_DUCCHMIEvents_DoubleClickOnShapeEventHandler>(ref this.doubleClickOnShape, updated, snapshot);
                 }
-                while (handler != handler2);
+                while (current != snapshot);
             }
         }
 
@@ -720,28 +720,28 @@ namespace AxGarraNo
         {
             add
             {
-                _DUCCHMIEvents_OnClickOnShapeEventHandler handler2;
+                _DUCCHMIEvents_OnClickOnShapeEventHandler snapshot;
                 // Same lock-free pattern, for field onClickOnShape.
-                _DUCCHMIEvents_OnClickOnShapeEventHandler handler = this.onClickOnShape;
+                _DUCCHMIEvents_OnClickOnShapeEventHandler current = this.onClickOnShape;
                 do
                 {
-                    handler2 = handler;
-                    _DUCCHMIEvents_OnClickOnShapeEventHandler handler3 = (_DUCCHMIEvents_OnClickOnShapeEventHandler) Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_OnClickOnShapeEventHandler>(ref this.onClickOnShape, handler3, handler2);
+                    snapshot = current;
+                    _DUCCHMIEvents_OnClickOnShapeEventHandler updated = (_DUCCHMIEvents_OnClickOnShapeEventHandler) Delegate.Combine(snapshot, value);
+                    current = Interlocked.CompareExchange<_DUCCHMIEvents_OnClickOnShapeEventHandler>(ref this.onClickOnShape, updated, snapshot);
                 }
-                while (handler != handler2);
+                while (current != snapshot);
             }
             remove
             {
-                _DUCCHMIEvents_OnClickOnShapeEventHandler handler2;
-                _DUCCHMIEvents_OnClickOnShapeEventHandler handler = this.onClickOnShape;
+                _DUCCHMIEvents_OnClickOnShapeEventHandler snapshot;
+                _DUCCHMIEvents_OnClickOnShapeEventHandler current = this.onClickOnShape;
                 do
                 {
-                    handler2 = handler;
-                    _DUCCHMIEvents_OnClickOnShapeEventHandler handler3 = (_DUCCHMIEvents_OnClickOnShapeEventHandler) Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange<_DUCCHMIEvents_OnClickOnShapeEventHandler>(ref this.onClickOnShape, handler3, handler2);
+                    snapshot = current;
+                    _DUCCHMIEvents_OnClickOnShapeEventHandler updated = (_DUCCHMIEvents_OnClickOnShapeEventHandler) Delegate.Remove(snapshot, value);
+                    current = Interlocked.CompareExchange<_DUCCHMIEvents_OnClickOnShapeEventHandler>(ref this.onClickOnShape, updated, snapshot);
                 }
-                while (handler != handler2);
+                while (current != snapshot);
             }
         }
 
