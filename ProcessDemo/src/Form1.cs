@@ -42,7 +42,7 @@ namespace ProcessDemo
         }
         
         // The interval of poll the tag value， Unit: ms
-        double TimeInterval = 500; 
+        int TimeInterval = 500; 
         // Tag Timer
         System.Windows.Forms.Timer timer1;
         // Analog Low Limit
@@ -127,7 +127,7 @@ namespace ProcessDemo
             // The first tick comes one interval after enabling, not at once.
             timer1.Enabled = true;
 
-            timer1.Interval = 500;
+            timer1.Interval = TimeInterval;
         }
 
         /// <summary>
