@@ -17,146 +17,122 @@ namespace AxGarraNo
 
         public virtual void ButtonClicked(int shape, short nCurSel)
         {
-            _DUCCHMIEvents_ButtonClickedEvent e = new _DUCCHMIEvents_ButtonClickedEvent(shape, nCurSel);
-            this.parent.RaiseOnButtonClicked(this.parent, e);
+            this.parent.RaiseOnButtonClicked(this.parent, new _DUCCHMIEvents_ButtonClickedEvent(shape, nCurSel));
         }
 
         public virtual void RotateAngle(int nAngle)
         {
-            _DUCCHMIEvents_RotateAngleEvent e = new _DUCCHMIEvents_RotateAngleEvent(nAngle);
-            this.parent.RaiseOnRotateAngleEvent(this.parent, e);
+            this.parent.RaiseOnRotateAngleEvent(this.parent, new _DUCCHMIEvents_RotateAngleEvent(nAngle));
         }
 
         public virtual void DoCmdAutoPan()
         {
-            EventArgs e = EventArgs.Empty;
-            this.parent.RaiseOnDoCmdAutoPanEvent(this.parent, e);
+            this.parent.RaiseOnDoCmdAutoPanEvent(this.parent, EventArgs.Empty);
         }
 
         public virtual void DoEditSpot()
         {
-            EventArgs e = EventArgs.Empty;
-            this.parent.RaiseOnDoEditSpotEvent(this.parent, e);
+            this.parent.RaiseOnDoEditSpotEvent(this.parent, EventArgs.Empty);
         }
 
         public virtual void SetModifiedFlag()
         {
-            EventArgs e = EventArgs.Empty;
-            this.parent.RaiseOnSetModifiedFlagEvent(this.parent, e);
+            this.parent.RaiseOnSetModifiedFlagEvent(this.parent, EventArgs.Empty);
         }
 
         public virtual void DoHitTest(int nX, int nY)
         {
-            _DUCCHMIEvents_DoHitTestEvent e = new _DUCCHMIEvents_DoHitTestEvent(nX, nY);
-            this.parent.RaiseOnDoHitTest(this.parent, e);
+            this.parent.RaiseOnDoHitTest(this.parent, new _DUCCHMIEvents_DoHitTestEvent(nX, nY));
         }
 
         public virtual void DoHitTestPort(int xPoint, int yPoint)
         {
-            _DUCCHMIEvents_DoHitTestPortEvent e = new _DUCCHMIEvents_DoHitTestPortEvent(xPoint, yPoint);
-            this.parent.RaiseOnDoHitTestPort(this.parent, e);
+            this.parent.RaiseOnDoHitTestPort(this.parent, new _DUCCHMIEvents_DoHitTestPortEvent(xPoint, yPoint));
         }
 
         public virtual void DoOnPrepareDC()
         {
-            EventArgs e = EventArgs.Empty;
-            this.parent.RaiseOnDoOnPrepareDC(this.parent, e);
+            this.parent.RaiseOnDoOnPrepareDC(this.parent, EventArgs.Empty);
         }
 
         public virtual void DoLButtonDown(int nFlags, int xPoint, int yPoint)
         {
-            _DUCCHMIEvents_DoLButtonDownEvent e = new _DUCCHMIEvents_DoLButtonDownEvent(nFlags, xPoint, yPoint);
-            this.parent.RaiseOnDoLButtonDown(this.parent, e);
+            this.parent.RaiseOnDoLButtonDown(this.parent, new _DUCCHMIEvents_DoLButtonDownEvent(nFlags, xPoint, yPoint));
         }
 
         public virtual void DoLButtonUp(int nFlags, int xPoint, int yPoint)
         {
-            _DUCCHMIEvents_DoLButtonUpEvent e = new _DUCCHMIEvents_DoLButtonUpEvent(nFlags, xPoint, yPoint);
-            this.parent.RaiseOnDoLButtonUp(this.parent, e);
+            this.parent.RaiseOnDoLButtonUp(this.parent, new _DUCCHMIEvents_DoLButtonUpEvent(nFlags, xPoint, yPoint));
         }
 
         public virtual void DoLButtonDblClk(int nFlags, int xPoint, int yPoint)
         {
-            _DUCCHMIEvents_DoLButtonDblClkEvent e = new _DUCCHMIEvents_DoLButtonDblClkEvent(nFlags, xPoint, yPoint);
-            this.parent.RaiseOnDoLButtonDblClk(this.parent, e);
+            this.parent.RaiseOnDoLButtonDblClk(this.parent, new _DUCCHMIEvents_DoLButtonDblClkEvent(nFlags, xPoint, yPoint));
         }
 
         public virtual void DoMouseMove(int nFlags, int xPoint, int yPoint)
         {
-            _DUCCHMIEvents_DoMouseMoveEvent e = new _DUCCHMIEvents_DoMouseMoveEvent(nFlags, xPoint, yPoint);
-            this.parent.RaiseOnDoMouseMove(this.parent, e);
+            this.parent.RaiseOnDoMouseMove(this.parent, new _DUCCHMIEvents_DoMouseMoveEvent(nFlags, xPoint, yPoint));
         }
 
         public virtual void DoRButtonDblClk(int nFlags, int xPoint, int yPoint)
         {
-            _DUCCHMIEvents_DoRButtonDblClkEvent e = new _DUCCHMIEvents_DoRButtonDblClkEvent(nFlags, xPoint, yPoint);
-            this.parent.RaiseOnDoRButtonDblClk(this.parent, e);
+            this.parent.RaiseOnDoRButtonDblClk(this.parent, new _DUCCHMIEvents_DoRButtonDblClkEvent(nFlags, xPoint, yPoint));
         }
 
         public virtual void DoRButtonDown(int nFlags, int xPoint, int yPoint)
         {
-            _DUCCHMIEvents_DoRButtonDownEvent e = new _DUCCHMIEvents_DoRButtonDownEvent(nFlags, xPoint, yPoint);
-            this.parent.RaiseOnDoRButtonDown(this.parent, e);
+            this.parent.RaiseOnDoRButtonDown(this.parent, new _DUCCHMIEvents_DoRButtonDownEvent(nFlags, xPoint, yPoint));
         }
 
         public virtual void DoRButtonUp(int nFlags, int xPoint, int yPoint)
         {
-            _DUCCHMIEvents_DoRButtonUpEvent e = new _DUCCHMIEvents_DoRButtonUpEvent(nFlags, xPoint, yPoint);
-            this.parent.RaiseOnDoRButtonUp(this.parent, e);
+            this.parent.RaiseOnDoRButtonUp(this.parent, new _DUCCHMIEvents_DoRButtonUpEvent(nFlags, xPoint, yPoint));
         }
 
         public virtual void DoSize(int cx, int cy)
         {
-            _DUCCHMIEvents_DoSizeEvent e = new _DUCCHMIEvents_DoSizeEvent(cx, cy);
-            this.parent.RaiseOnDoSize(this.parent, e);
+            this.parent.RaiseOnDoSize(this.parent, new _DUCCHMIEvents_DoSizeEvent(cx, cy));
         }
 
         public virtual void DoContextMenu(int xPoint, int yPoint)
         {
-            _DUCCHMIEvents_DoContextMenuEvent e = new _DUCCHMIEvents_DoContextMenuEvent(xPoint, yPoint);
-            this.parent.RaiseOnDoContextMenu(this.parent, e);
+            this.parent.RaiseOnDoContextMenu(this.parent, new _DUCCHMIEvents_DoContextMenuEvent(xPoint, yPoint));
         }
 
         public virtual void DoDrawTable()
         {
-            EventArgs e = EventArgs.Empty;
-            this.parent.RaiseOnDoDrawTableEvent(this.parent, e);
+            this.parent.RaiseOnDoDrawTableEvent(this.parent, EventArgs.Empty);
         }
 
         public virtual void OnContextClickBackground(int x, int y)
         {
-            _DUCCHMIEvents_OnContextClickBackgroundEvent e = new _DUCCHMIEvents_OnContextClickBackgroundEvent(x, y);
-            this.parent.RaiseOnOnContextClickBackground(this.parent, e);
+            this.parent.RaiseOnOnContextClickBackground(this.parent, new _DUCCHMIEvents_OnContextClickBackgroundEvent(x, y));
         }
 
         public virtual void OnContextClickLink(int link, int x, int y)
         {
-            _DUCCHMIEvents_OnContextClickLinkEvent e = new _DUCCHMIEvents_OnContextClickLinkEvent(link, x, y);
-            this.parent.RaiseOnOnContextClickLink(this.parent, e);
+            this.parent.RaiseOnOnContextClickLink(this.parent, new _DUCCHMIEvents_OnContextClickLinkEvent(link, x, y));
         }
 
         public virtual void OnContextClickShape(int shape, int x, int y)
         {
-            _DUCCHMIEvents_OnContextClickShapeEvent e = new _DUCCHMIEvents_OnContextClickShapeEvent(shape, x, y);
-            this.parent.RaiseOnOnContextClickShape(this.parent, e);
+            this.parent.RaiseOnOnContextClickShape(this.parent, new _DUCCHMIEvents_OnContextClickShapeEvent(shape, x, y));
         }
 
         public virtual void DoInitShowLabel(int shape)
         {
-            _DUCCHMIEvents_DoInitShowLabelEvent e = new _DUCCHMIEvents_DoInitShowLabelEvent(shape);
-            this.parent.RaiseOnDoInitShowLabel(this.parent, e);
+            this.parent.RaiseOnDoInitShowLabel(this.parent, new _DUCCHMIEvents_DoInitShowLabelEvent(shape));
         }
 
         public virtual void DoubleClickOnShape(int shape, int x, int y)
         {
-            _DUCCHMIEvents_DoubleClickOnShapeEvent e = new _DUCCHMIEvents_DoubleClickOnShapeEvent(shape, x, y);
-            this.parent.RaiseOnDoubleClickOnShape(this.parent, e);
+            this.parent.RaiseOnDoubleClickOnShape(this.parent, new _DUCCHMIEvents_DoubleClickOnShapeEvent(shape, x, y));
         }
 
         public virtual void OnClickOnShape(int shape, int x, int y)
         {
-            _DUCCHMIEvents_OnClickOnShapeEvent e = new _DUCCHMIEvents_OnClickOnShapeEvent(shape, x, y);
-            this.parent.RaiseOnOnClickOnShape(this.parent, e);
+            this.parent.RaiseOnOnClickOnShape(this.parent, new _DUCCHMIEvents_OnClickOnShapeEvent(shape, x, y));
         }
     }
 }
